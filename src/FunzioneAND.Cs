@@ -1,0 +1,10 @@
+namespace NEXUS_NEW
+{
+    public class FunzioneAND
+    {
+        public int Id { get; set; }
+        public int IdDispositivo_1 { get; set; }
+        public int TEMPO_1_2 { get; set; }
+        public int IdDispositivo_2 { get; set; }
+    }
+}
