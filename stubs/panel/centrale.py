@@ -77,7 +77,7 @@ class Centrale:
         return d
 
     def salva(self):
-        with open(os.path.join(self.dir, 'bus.json'), 'w') as f:
+        with self.lock, open(os.path.join(self.dir, 'bus.json'), 'w') as f:
             f.write('[\n' + ',\n'.join(' ' + json.dumps(d, ensure_ascii=False) for d in self.bus) + '\n]\n')
 
     def dati(self, d):
@@ -91,7 +91,7 @@ class Centrale:
         for c, x in zip(CAMPI, v[:22]):
             if c not in ('type_device', 'faddressh', 'faddressl'):
                 d['conf'][c] = int(x)
-        if len(v) > 22 and v[22].count('.') == 3:
+        if 'ip' in d and len(v) > 22:                      # TOU and VID send the IP as a 23rd field
             d['ip'] = v[22]
         self.salva()
         with sqlite3.connect(self.db) as c:
