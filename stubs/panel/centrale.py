@@ -5,11 +5,11 @@ registration server FormRegistrazione reaches. Written from what the program sen
 
   TCP 9999   GETDBLEN/GETDBDATA, SETDBLEN:<n>+bytes, GETDBLENEVT/GETDBDATAEVT: its database files.
   SSH 554    user root, empty password; SFTP writes inside <dir>/fs; shell lines are logged, never run.
-  MQTT       on the broker: NEXUS/BUS/CENTRALE -> NEXUS/CENTRALE/BUS, <CodiceMaster> ->
-             <CodiceMaster>/NEXUS/CENTRALE/BUS, for a simulated RS485 bus of the devices in bus.json;
-             topic NEXUS: the registration server (answers as Source "SERVER").
+  MQTT       on the broker: NEXUS/BUS/CENTRALE -> NEXUS/CENTRALE/BUS and, with --codice-master CM (remote
+             mode; + = any plant), CM -> CM/NEXUS/CENTRALE/BUS, for a simulated RS485 bus of the devices in
+             bus.json; topic NEXUS: the registration server (answers as Source "SERVER").
 
-Start: /usr/bin/python3 stubs/panel/centrale.py [--dir DIR] [--codice-master CM] [--broker HOST]
+Start: /usr/bin/python3 stubs/panel/centrale.py [--dir DIR] [--codice-master CM] [--broker HOST:PORT]
 State (database, event database, bus, uploads, log) lives in DIR (default stubs/panel/state).
 """
 import argparse, datetime, json, os, queue, re, socket, socketserver, sqlite3, threading, time, traceback
@@ -55,7 +55,7 @@ class Centrale:
             self.crea_db()
         if not os.path.exists(self.evt):
             with sqlite3.connect(self.evt) as c:
-                c.executescript(open(os.path.join(SRC, 'db', 'event.sql')).read())
+                c.executescript(open(os.path.join(SRC, 'db', 'event.sql'), encoding='utf-8-sig').read())
         self.salva()
 
     def log(self, testo):
@@ -212,14 +212,14 @@ class Centrale:
                 return d
         return next((d for d in self.bus if (d['faddressh'], d['faddressl']) == (m.get('addressh'), m.get('addressl'))), None)
 
-    def invia(self, topic, funzione, d=None, dati='', msg='PROTOCOL_TELEGRAM', descrizione=''):
+    def invia(self, topic, funzione, d=None, dati='', msg='PROTOCOL_TELEGRAM'):
         m = {'MSG': msg, 'Source': 'CENTRALE', 'Destination': 'TOOL'}
         if msg == 'PROTOCOL_TELEGRAM':
             nodo = d['conf']['nodeAddress'] if d else 0
             h, l = (0, nodo) if nodo or not d else (d['faddressh'], d['faddressl'])
             m.update(Len=len([x for x in dati.split('|') if x]), funzione=funzione, addressh=h, addressl=l,
                      NodeAddress=nodo or (int.from_bytes(bytes([l, h]), 'little', signed=True)), dati=dati,
-                     descrizione=descrizione or FUNZIONI.get(funzione, str(funzione)))
+                     descrizione=FUNZIONI.get(funzione, str(funzione)))
         self.mqtt.publish(topic, json.dumps(m))
         self.log('MQTT -> %s %s' % (topic, json.dumps(m)))
 
@@ -363,7 +363,7 @@ class Centrale:
 
     def avvia_mqtt(self, broker, codice_master):
         coda = queue.Queue()
-        topics = ['NEXUS/BUS/CENTRALE'] + ([codice_master, 'NEXUS'] if codice_master else ['+'])
+        topics = ['NEXUS/BUS/CENTRALE', 'NEXUS'] + ([codice_master] if codice_master else [])
         self.mqtt = mqtt.Client('centrale-%d' % os.getpid())
         self.mqtt.on_connect = lambda c, u, f, rc: c.subscribe([(t, 0) for t in topics])
         self.mqtt.on_message = lambda c, u, msg: coda.put((msg.topic, msg.payload))
@@ -495,7 +495,7 @@ def main():
     a.add_argument('--bus', default=os.path.join(QUI, 'bus.json'), help='devices of the simulated bus')
     a.add_argument('--host', default='127.0.0.1')
     a.add_argument('--broker', default='127.0.0.1:1883')
-    a.add_argument('--codice-master', help="the plant's CodiceMaster (default: any single-level topic)")
+    a.add_argument('--codice-master', help="the plant's CodiceMaster, for remote mode; + for any plant")
     o = a.parse_args()
     os.makedirs(o.dir, exist_ok=True)
     c = Centrale(o.dir, o.bus, os.path.join(o.dir, 'centrale.log'))
