@@ -14,11 +14,11 @@ namespace NEXUS_NEW
     {
         public bool MqttEnabled { get; set; }
 
-        public MqttM2MqttBrocker.Client mqtt { get; set; }
+        public Client mqtt { get; set; }
 
-        public MqttM2MqttBrocker.MqttSettings settings { get; set; }
+        public MqttSettings settings { get; set; }
 
-        public MqttM2MqttBrocker.MqttSettings Settings { get { return this.settings; } }
+        public MqttSettings Settings { get { return this.settings; } }
         public int IdImpianto { get; set; }
         public Impianto impianto { get; set; }
 
@@ -231,18 +231,18 @@ namespace NEXUS_NEW
             // Settings is filled before the client is initialized with this form as manager and
             // started. Remote mode subscribes to both directions under the CodiceMaster prefix,
             // while local mode subscribes only to NEXUS/CENTRALE/BUS.
-            mqtt = new MqttM2MqttBrocker.Client();
+            mqtt = new Client();
             List<String> lstsub = new List<string>();
             if (impianto.RemoteConnection == false)
             {
                 lstsub.Add("NEXUS/CENTRALE/BUS");
-                this.settings = MqttM2MqttBrocker.MqttSettings.Of(impianto.strIpInternalAddress, lstsub.ToArray());
+                this.settings = MqttSettings.Of(impianto.strIpInternalAddress, lstsub.ToArray());
             }
             else
             {
                 lstsub.Add(impianto.CodiceMaster + "/NEXUS/CENTRALE/BUS");
                 lstsub.Add(impianto.CodiceMaster + "/NEXUS/BUS/CENTRALE");
-                this.settings = MqttM2MqttBrocker.MqttSettings.Of(impianto.strIpPubblicAddress, lstsub.ToArray());
+                this.settings = MqttSettings.Of(impianto.strIpPubblicAddress, lstsub.ToArray());
             }
             mqtt.Initialize(this,string.Empty);
             mqtt.Start();

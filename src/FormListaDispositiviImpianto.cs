@@ -1,9 +1,7 @@
 using AxAcroPDFLib;
 using ComponentFactory.Krypton.Toolkit;
-using M2MqttDotNet.Utility;
 using Newtonsoft.Json;
 using NEXUS_NEW.Interfacce;
-using NEXUS_NEW.Model;
 using NEXUS_NEW.Properties;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using NEXUS_NEW.AmtAlarm;
 using Newtonsoft.Json;
 
 namespace NEXUS_NEW

@@ -1,5 +1,4 @@
 using ComponentFactory.Krypton.Toolkit;
-using M2Mqtt.Net;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Collections.Generic;

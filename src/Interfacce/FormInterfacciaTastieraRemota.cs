@@ -1,12 +1,8 @@
 using Bulb;
 using ComponentFactory.Krypton.Toolkit;
-using M2Mqtt;
-using M2Mqtt.Messages;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using NEXUS_NEW.Database;
-using NEXUS_NEW.Database.Impianto;
-using NEXUS_NEW.Database.Nuovo;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -302,7 +298,7 @@ namespace NEXUS_NEW.Interfacce
                 UpdateStatoLedConnesso(false);
                 Impianto im = ProviderDataNexusNew.GetImpiantoById(IdImpianto);
                 this.tbxDescrizione.Text = dispositivo.Descrizione;
-                this.mqtt = new M2Mqtt.Client();
+                this.mqtt = new Client();
 
                 List<string> ListaTopics = new List<string>();
 

@@ -19,7 +19,6 @@ using System.Net.Sockets;
 using System.Net.NetworkInformation;
 using Renci.SshNet;
 using Newtonsoft.Json;
-using MQTTManagement;
 using NEXUS_NEW.Database;
 using NEXUS_NEW.BoshCamera;
 using Bulb;

@@ -49,7 +49,7 @@ namespace NEXUS_NEW.Interfacce
         private Boolean MsgTX = false;
         public Impianto impianto { get; set; }
         public Boolean MqttEnabled { get; set; }
-        public MQTT.Client mqtt { get; set; }
+        public Client mqtt { get; set; }
         public MqttSettings settings { get; set; }
         public MqttSettings Settings { get { return settings; } }
         public Int32 IdImpianto { get; set; }
@@ -173,7 +173,7 @@ namespace NEXUS_NEW.Interfacce
                 chkNotifiche.Checked = this.dispositivo.NotifyEnabled;
 
 
-                mqtt = new MQTT.Client();
+                mqtt = new Client();
                 List<string> topic = new List<string>();
                 // Local mode subscribes to the panel-to-bus topic on the internal address and
                 // publishes to "NEXUS/BUS/CENTRALE". Remote mode prefixes both directions with

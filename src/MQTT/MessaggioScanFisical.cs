@@ -1,0 +1,7 @@
+namespace NEXUS_NEW
+{
+    public class MessaggioScanFisical : NexusMessage
+    {
+        public MessaggioScanFisical() { MSG = "SCAN"; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace NEXUS_NEW
+{
+    public class MessaggioStopManutenzione : NexusMessage
+    {
+        public MessaggioStopManutenzione() { MSG = "STOP_MANUTENZIONE"; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace NEXUS_NEW
+{
+    public class MessagioInizializzazione : NexusMessage
+    {
+        public MessagioInizializzazione() { MSG = "INIZIALIZZAZIONE"; }
+    }
+}
