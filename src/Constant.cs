@@ -154,4 +154,43 @@ namespace NEXUS_NEW
         /// </summary>
         public const byte BV_Tastiera_Touch = 0x23;
     }
+
+    /// <summary>
+    /// Status values (MessagioCambioStato.Status) with no counterpart above. 16 is what the sibling
+    /// screens send at the same places as literal; IDLE is sent when the configuration menu closes.
+    /// </summary>
+    public static class Constants
+    {
+        public enum Status { IDLE = 0, MANUT_libera = 16 }
+    }
+
+    public enum protocollo { Menu_sotto_sistema_terminato = 16 }
+
+    public enum EnumStato : byte { STOP = 16 }
+
+    public static class Uart_Bard
+    {
+        public enum Connection_Status { BUS_TO_TEST = 16 }
+    }
+
+    /// <summary>
+    /// DB_CONFIG is a status (16); DB_SCHED and CU_SCHED are reply codes with no value in the code,
+    /// distinct from the Funzione codes of the same switch.
+    /// </summary>
+    public enum TIPI_CENTRALE_OPERATIVA : byte { DB_CONFIG = 16, DB_SCHED, CU_SCHED }
+
+    /// <summary>
+    /// No value in the code; distinct from the other status values (16, 19).
+    /// </summary>
+    public enum StatiBUS { STATE_REGISTRAZIONE_KEY = 20 }
+
+    /// <summary>
+    /// Alarm and tamper flags of a configuration: 0 normal, 1 set.
+    /// </summary>
+    public static class UART_BUS
+    {
+        public enum STATUS_DEVICES { NORMAL = 0, ALARM = 1 }
+    }
+
+    public enum tb_Stato : byte { Normale = 0, Allarme = 1, Manomissione = 1 }
 }

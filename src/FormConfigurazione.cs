@@ -666,9 +666,9 @@ namespace NEXUS_NEW
             List<Dispositivo> ListaDispositiviPN = impianto.db.GetListaDispositiviImpianto(IdImpianto);
             // Only the three camera device types reach the video screen; every other device is
             // filtered out.
-            formGestioneVideo.ListaDispositivi = ListaDispositiviPN.FindAll(x => x.Config.type_device == (Byte)Constants.Device_Type.TELECAMERA_PN
-                                                                                 || x.Config.type_device == (Byte)Constants.Device_Type.TELECAMERA_BOSCH
-                                                                                 || x.Config.type_device == (Byte)Constants.Device_Type.TELECAMERA_ANALOGICA);
+            formGestioneVideo.ListaDispositivi = ListaDispositiviPN.FindAll(x => x.Config.type_device == (Byte)TypeDevice.BV_Interfaccia_Acquisizione_Audio
+                                                                                 || x.Config.type_device == (Byte)TypeDevice.BV_Interfaccia_Acquisizione_Video
+                                                                                 || x.Config.type_device == (Byte)TypeDevice.BV_Interfaccia_Acquisizione_Audio_Video);
             this.Hide();
             formGestioneVideo.ShowDialog();
             this.Show();

@@ -318,7 +318,7 @@ namespace NEXUS_NEW
 
             switch (Pm.funzione)
             {
-                case (int)StatiCallBackBUS.CALLBACK_LETTURA_KEY:
+                case (int)Funzione.GETKEY:
                     {
                         // Each field of dati is a decimal byte written as hex with no zero
                         // padding, so "12|255" becomes "C" + "FF" = "CFF" = 3327. A field outside
@@ -352,7 +352,7 @@ namespace NEXUS_NEW
                                 MessaggioBus tbf = new MessaggioBus();
                                 tbf.MSG = "CMD_DEVICE";
                                 tbf.Len = 0;
-                                tbf.funzione = Convert.ToInt16(StatiBUS.STATE_CTR_RESET_KEY);
+                                tbf.funzione = Convert.ToInt16(Funzione.DELKEY);
                                 tbf.addressh = Pm.addressh;
                                 tbf.addressl = Pm.addressl;
                                 tbf.NodeAddress = Pm.NodeAddress;
@@ -447,7 +447,7 @@ namespace NEXUS_NEW
                                 MessaggioBus tbf = new MessaggioBus();
                                 tbf.MSG = "CMD_DEVICE";
                                 tbf.Len = 0;
-                                tbf.funzione = Convert.ToInt16(StatiBUS.STATE_CTR_RESET_KEY);
+                                tbf.funzione = Convert.ToInt16(Funzione.DELKEY);
                                 tbf.addressh = Pm.addressh;
                                 tbf.addressl = Pm.addressl;
                                 tbf.NodeAddress = Pm.NodeAddress;

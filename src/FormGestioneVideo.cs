@@ -189,9 +189,9 @@ namespace NEXUS_NEW
             FormListaDispositiviImpianto.ListaDispositivi = new List<Dispositivo>();
             List<Dispositivo> ListaDispositivi = impianto.db.GetListaDispositiviImpianto(IdImpianto);
             // Only the three camera types are passed on. Every device must have a non-null Config.
-            FormListaDispositiviImpianto.ListaDispositivi = ListaDispositivi.FindAll(x => x.Config.type_device == (int)TipiDispositivi.Telecamera || 
-                                                                                          x.Config.type_device == (int)TipiDispositivi.Telecamera_gestibile_da_bridge || 
-                                                                                          x.Config.type_device == (int)TipiDispositivi.Telecamera_remota);
+            FormListaDispositiviImpianto.ListaDispositivi = ListaDispositivi.FindAll(x => x.Config.type_device == (int)TypeDevice.BV_Interfaccia_Acquisizione_Audio || 
+                                                                                          x.Config.type_device == (int)TypeDevice.BV_Interfaccia_Acquisizione_Video || 
+                                                                                          x.Config.type_device == (int)TypeDevice.BV_Interfaccia_Acquisizione_Audio_Video);
             FormListaDispositiviImpianto.MqttEnabled = true;
 
             // This form stays hidden while the modal list is open and is shown again whatever the

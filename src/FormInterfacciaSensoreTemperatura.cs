@@ -168,7 +168,7 @@ namespace NEXUS_NEW
                     MessaggioBus ms = new MessaggioBus();
                     ms.MSG = "CMD_DEVICE";
                     ms.Len = 0;
-                    ms.funzione = (byte)FunzioneProtocollo.GET_CONF;
+                    ms.funzione = (byte)Funzione.GETCONF;
                     ms.addressh = 0;
                     ms.addressl = dispositivo.Config.nodeAddress;
                     ms.NodeAddress = dispositivo.Config.nodeAddress;
@@ -294,7 +294,7 @@ namespace NEXUS_NEW
                     MessaggioBus ms = new MessaggioBus();
                     ms.MSG = "CMD_DEVICE";
                     ms.Len = 1;
-                    ms.funzione = (byte)FunzioneProtocollo.RELE;
+                    ms.funzione = (byte)Funzione.SETSTA;
                     ms.addressh = 0;
                     ms.addressl = dispositivo.Config.nodeAddress;
                     ms.NodeAddress = dispositivo.Config.nodeAddress;
@@ -356,7 +356,7 @@ namespace NEXUS_NEW
                 }
 
                 tx_rx.msgTxRX.len = 1;
-                tx_rx.msgTxRX.funzione = (byte)FunzioneProtocollo.RELE;
+                tx_rx.msgTxRX.funzione = (byte)Funzione.SETSTA;
                 tx_rx.msgTxRX.address = short.Parse(tbxInizialAddress.Text);
                 tx_rx.msgTxRX.dati = new byte[1];
                 tx_rx.msgTxRX.dati[0] = tx_rx._confPar_in_ram.stato;
@@ -376,7 +376,7 @@ namespace NEXUS_NEW
                 Messaggio m = new Messaggio();
                 m.address = byte.Parse(tbxInizialAddress.Text);
                 m.len = 0;
-                m.funzione = (byte)FunzioneProtocollo.GET_CONF;
+                m.funzione = (byte)Funzione.GETCONF;
 
                 // Writes on the port opened in Load; SerialPort.Write throws if the port is
                 // closed.
@@ -467,7 +467,7 @@ namespace NEXUS_NEW
                 tx_rx._confPar_in_ram.nodeAddress = byte.Parse(tbxInizialAddress.Text);
                 tx_rx._confPar_in_ram.abilitato = (chkAbilita.Checked ? (byte)1 : (byte)0);
                 tx_rx._confPar_in_ram.type_bus = 4;
-                tx_rx._confPar_in_ram.type_device = (byte)TIPO_PRODOTTO.SENSORE_TEMP;
+                tx_rx._confPar_in_ram.type_device = (byte)TypeDevice.Sensore_Temperatura;
                 tx_rx._confPar_in_ram.stato = 0;
                 UpdateStatoLedRele(false);
                 tx_rx._confPar_in_ram.tcommmin = 0;
@@ -480,7 +480,7 @@ namespace NEXUS_NEW
                 // len is taken from the buffer itself so it always matches the serialized
                 // configuration.
                 tx_rx.msgTxRX.len = (byte)tx_rx.msgTxRX.dati.Length;
-                tx_rx.msgTxRX.funzione = (byte)FunzioneProtocollo.SETCONF;
+                tx_rx.msgTxRX.funzione = (byte)Funzione.SETCONF;
                 tx_rx.msgTxRX.address = short.Parse(tbxInizialAddress.Text);
 
                 tx_rx.WriteMsgTx(tx_rx.msgTxRX); // send data from panel to centrale 
@@ -494,11 +494,11 @@ namespace NEXUS_NEW
                 // 22 is the number of fields ConfigToDataString writes, so it must change if a
                 // field is added or removed there.
                 ms.Len = 22;
-                ms.funzione = (byte)FunzioneProtocollo.SETCONF;
+                ms.funzione = (byte)Funzione.SETCONF;
                 ms.addressh = 0;
                 ms.addressl = dispositivo.Config.nodeAddress;
                 ms.NodeAddress = dispositivo.Config.nodeAddress;
-                dispositivo.Config.type_device = (byte)TIPO_PRODOTTO.SENSORE_TEMP;
+                dispositivo.Config.type_device = (byte)TypeDevice.Sensore_Temperatura;
                 dispositivo.Config.type_bus = 4;
                 // On this path abilitato is always 1; the "Interrogazione" checkbox goes to
                 // RequestEnabled instead.
@@ -757,7 +757,7 @@ namespace NEXUS_NEW
 
                     MessaggioTestComando mt = new MessaggioTestComando();
                     mt.MSG = "CMD_TEST";
-                    mt.Comando = (byte)TEST_DEVICE.TEMPERATURE;
+                    mt.Comando = (byte)Funzione.GETTEMP;
                     mt.NodeAddress = dispositivo.Config.nodeAddress;
                     mt.On = (byte)1;
                     mt.Source = "TOOL";
@@ -787,7 +787,7 @@ namespace NEXUS_NEW
 
                     MessaggioTestComando mt = new MessaggioTestComando();
                     mt.MSG = "CMD_TEST";
-                    mt.Comando = (byte)TEST_DEVICE.TEMPERATURE;
+                    mt.Comando = (byte)Funzione.GETTEMP;
                     mt.NodeAddress = dispositivo.Config.nodeAddress;
                     mt.On = (byte)0;
                     mt.Source = "TOOL";
@@ -828,7 +828,7 @@ namespace NEXUS_NEW
 
                 // The reading request carries no data, so len is 0 and dati is empty.
                 tx_rx.msgTxRX.len = 0;
-                tx_rx.msgTxRX.funzione = (byte)FunzioneProtocollo.TEMPERATURE_READING;
+                tx_rx.msgTxRX.funzione = (byte)Funzione.GETTEMP;
                 tx_rx.msgTxRX.address = short.Parse(tbxInizialAddress.Text);
                 tx_rx.msgTxRX.dati = new byte[0];
 
@@ -1003,16 +1003,16 @@ namespace NEXUS_NEW
 
             MessaggioBus m = JsonConvert.DeserializeObject<MessaggioBus>(json);
 
-            // The cases mix FunzioneProtocollo and TIPI_CENTRALE_OPERATIVA values; C# rejects
+            // The cases mix Funzione and TIPI_CENTRALE_OPERATIVA values; C# rejects
             // duplicate case constants, so their byte values must stay distinct.
             switch (m.funzione)
             {
-                case (byte)FunzioneProtocollo.GET_CONF:
+                case (byte)Funzione.GETCONF:
                     dispositivo.Config = ConfigFromDataString(m.dati);
                     tx_rx._confPar_in_ram = dispositivo.Config;
                     // A reply from a device of another type clears MsgTX and leaves the on-screen
                     // controls untouched.
-                    if (tx_rx._confPar_in_ram.type_device != (byte)TIPO_PRODOTTO.SENSORE_TEMP)
+                    if (tx_rx._confPar_in_ram.type_device != (byte)TypeDevice.Sensore_Temperatura)
                     {
                         MsgTX = false;
                     }
@@ -1056,7 +1056,7 @@ namespace NEXUS_NEW
                     }
                     break;
 
-                case (byte)FunzioneProtocollo.TEMPERATURE_READING:
+                case (byte)Funzione.GETTEMP:
                     tx_rx.CheckFunzione();
                     // The reading must fit in a byte, so negative or fractional temperatures, or
                     // values over 255, throw here.
@@ -1066,14 +1066,14 @@ namespace NEXUS_NEW
                 case (byte)TIPI_CENTRALE_OPERATIVA.DB_SCHED:
                     Console.WriteLine("Cronotermostato attivato");
                     break;
-                case (byte)FunzioneProtocollo.SETCONF:
+                case (byte)Funzione.SETCONF:
                     Console.WriteLine("Comando SETCONF eseguito correttamente");
 
                     UpdateLog("RX : SETCONF ESEGUITO CORRETTAMENTE", true);
                     break;
 
                
-                case (byte)FunzioneProtocollo.CMD_GENERICO:
+                case (byte)Funzione.ACK:
                     // Confirmations are logged only on a local connection.
                     if(!impianto.RemoteConnection)
                     {

@@ -642,7 +642,7 @@ namespace NEXUS_NEW
             }
             else
             {
-                if (ListaDispositivi[indiceditest].Config.stato >= 1 && ListaDispositivi[indiceditest].Config.type_device != (byte)TipoDevice.Alimentatore && ListaDispositivi[indiceditest].Config.type_device != (byte)TipoDevice.Keypad)
+                if (ListaDispositivi[indiceditest].Config.stato >= 1 && ListaDispositivi[indiceditest].Config.type_device != (byte)TypeDevice.Alimentatore_Remoto && ListaDispositivi[indiceditest].Config.type_device != (byte)TypeDevice.Tastiera_Remota)
                 {
                     style2.BackColor = Color.Red;
                     style2.ForeColor = Color.Black;
@@ -1100,7 +1100,7 @@ namespace NEXUS_NEW
 
                     // Video, BIDIRVIDEO and BIDIRAUDIO devices get no request. RxReady stays true
                     // and Indicetest is not advanced, so the next device is sent at once.
-                    if (ListaDispositivi[indicerow].Config.type_device != (byte)TipoDevice.Video && ListaDispositivi[indicerow].Config.type_device != (byte)TipoDevice.BIDIRVIDEO && ListaDispositivi[indicerow].Config.type_device != (byte)TipoDevice.BIDIRAUDIO)
+                    if (ListaDispositivi[indicerow].Config.type_device != (byte)TypeDevice.BV_Interfaccia_Acquisizione_Audio_Video && ListaDispositivi[indicerow].Config.type_device != (byte)TypeDevice.BV_Interfaccia_Acquisizione_Video && ListaDispositivi[indicerow].Config.type_device != (byte)TypeDevice.BV_Interfaccia_Acquisizione_Audio)
                     {
                         // Devices with a node address are queried by node, using funzione 11 with
                         // addressl set to the node. Devices with node address 0 are queried by
@@ -1239,7 +1239,7 @@ namespace NEXUS_NEW
                         {
                             switch (drw.Config.type_device)
                             {
-                                case (byte)TipoDevice.Alimentatore:
+                                case (byte)TypeDevice.Alimentatore_Remoto:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaAlimentatoreRemoto frmInterfacciaAlimentatoreRemotoo = new FormInterfacciaAlimentatoreRemoto();
@@ -1255,7 +1255,7 @@ namespace NEXUS_NEW
                                     }
                                     break;
 
-                                case (byte)TipoDevice.OpticalSirena:
+                                case (byte)TypeDevice.Sensore_DT:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormSensoreAcquisizioneAllarmeRadar frmInterfacciaSirenaAutoalimentata = new FormSensoreAcquisizioneAllarmeRadar();
@@ -1270,7 +1270,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.OpticalSirenaExt:
+                                case (byte)TypeDevice.Sirena_Autoalimentata:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaSirenaAutoalimentata frmInterfacciaSirenaAutoalimentata = new FormInterfacciaSirenaAutoalimentata();
@@ -1285,7 +1285,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.SensorOutput:
+                                case (byte)TypeDevice.Attuatore_ALlarme:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaAttuatoreDIN frmInterfacciaSensorOutput = new FormInterfacciaAttuatoreDIN();
@@ -1300,7 +1300,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.KeyTrasponder:
+                                case (byte)TypeDevice.Chiave_Trasponder:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaChiaveTrasponder frmInterfacciaKeyTrasponder = new FormInterfacciaChiaveTrasponder();
@@ -1315,7 +1315,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.Keypad:
+                                case (byte)TypeDevice.Tastiera_Remota:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaTastieraRemota frmInterfacciaKeypad = new FormInterfacciaTastieraRemota();
@@ -1330,7 +1330,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.AccessControll:
+                                case (byte)TypeDevice.Controllo_Accessi:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaControlloAccessi frmInterfacciaControlloAccessi = new FormInterfacciaControlloAccessi();
@@ -1345,7 +1345,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.SensorBalance:
+                                case (byte)TypeDevice.Sensore_Acquisizione_Allarme_Analogico:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormSensoreAcquisizioneAllarme_e_DT frmInterfacciaSensorePerimetrale = new FormSensoreAcquisizioneAllarme_e_DT();
@@ -1361,7 +1361,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.SensorBalanceDigital:
+                                case (byte)TypeDevice.Sensore_Acquisizione_Allarme_Digitale:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormSensoreAcquisizioneAllarme_e_DT frmInterfacciaSensorePerimetraleDigitale = new FormSensoreAcquisizioneAllarme_e_DT();
@@ -1377,7 +1377,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.DomoticaActions:
+                                case (byte)TypeDevice.Domotica_Automatismi:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaDomoticaAutomatismi frmInterfacciaDomoticaAutomatismi = new FormInterfacciaDomoticaAutomatismi();
@@ -1393,7 +1393,7 @@ namespace NEXUS_NEW
                                     }
                                     break;
 
-                                case (byte)TipoDevice.DomoticaHeating:
+                                case (byte)TypeDevice.Domotica_Clima:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaDomoticaClima frmInterfacciaDomoticaClima = new FormInterfacciaDomoticaClima();
@@ -1408,7 +1408,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.DomoticaAppliances:
+                                case (byte)TypeDevice.Elettrodomestici:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaDomoticaElettrodomestici frmInterfacciaDomoticaElettrodomestici = new FormInterfacciaDomoticaElettrodomestici();
@@ -1423,7 +1423,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.SensoreTemperatura:
+                                case (byte)TypeDevice.Sensore_Temperatura:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaSensoreTemperatura frmInterfacciaSensoreTemperatura = new FormInterfacciaSensoreTemperatura();
@@ -1438,7 +1438,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.SensoreCrepuscolare:
+                                case (byte)TypeDevice.Sensore_Crepuscolare:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaSensoreCrepuscolare frmInterfacciaSensoreCrepuscolare = new FormInterfacciaSensoreCrepuscolare();
@@ -1453,7 +1453,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.Contacts:
+                                case (byte)TypeDevice.Sensore_Pir:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormSensoreAcquisizioneAllarmePir frmInterfacciaSensoreIngresso = new FormSensoreAcquisizioneAllarmePir();
@@ -1468,7 +1468,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.BIDIRTOUCHSCREENLITE:
+                                case (byte)TypeDevice.BV_Tastiera_Touch:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaTouch frmInterfacciaTouch = new FormInterfacciaTouch();
@@ -1483,7 +1483,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.BIDIRVIDEO:
+                                case (byte)TypeDevice.BV_Interfaccia_Acquisizione_Video:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaVideoAudio frmInterfacciaVideoAudio = new FormInterfacciaVideoAudio();
@@ -1503,7 +1503,7 @@ namespace NEXUS_NEW
                                     }
                                     break;
                                 // Video opens even offline, unlike the other types.
-                                case (byte)TipoDevice.Video:
+                                case (byte)TypeDevice.BV_Interfaccia_Acquisizione_Audio_Video:
                                     FormInterfacciaVideo frmInterfacciaVideo = new FormInterfacciaVideo();
                                     frmInterfacciaVideo.MqttEnabled = true;
                                     frmInterfacciaVideo.IdImpianto = IdImpianto;
@@ -1513,7 +1513,7 @@ namespace NEXUS_NEW
                                     frmInterfacciaVideo.ShowDialog();
                                     this.Show();
                                     break;
-                                case (byte)TipoDevice.BIDIRAUDIO:
+                                case (byte)TypeDevice.BV_Interfaccia_Acquisizione_Audio:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaVideoAudio frmInterfacciaVideoAudioBidir = new FormInterfacciaVideoAudio();
@@ -1645,7 +1645,7 @@ namespace NEXUS_NEW
                     DataGridViewCellStyle style2 = new DataGridViewCellStyle();
                     // Unlike Aggiornatest, this alarm rule has no type_device 8 case and excludes
                     // only Alimentatore.
-                    if (ListaDispositivi[indicerow].Config.stato >= 1 && ListaDispositivi[indicerow].Config.type_device != (byte)TipoDevice.Alimentatore)
+                    if (ListaDispositivi[indicerow].Config.stato >= 1 && ListaDispositivi[indicerow].Config.type_device != (byte)TypeDevice.Alimentatore_Remoto)
                     {
                         style2.BackColor = Color.Red;
                         style2.ForeColor = Color.Black;

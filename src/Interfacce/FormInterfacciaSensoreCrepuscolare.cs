@@ -210,7 +210,7 @@ namespace NEXUS_NEW.Interfacce
 
                 MessaggioTestComando msg_com = new MessaggioTestComando();
                 msg_com.MSG = "CMD_TEST";
-                msg_com.Comando = (byte)EnumComandoUscita.TEST_PIR;
+                msg_com.Comando = (byte)Funzione.TESTPIR;
                 msg_com.NodeAddress = dispositivo.Config.nodeAddress;
                 msg_com.On = 1;
                 msg_com.Source = "TOOL";
@@ -233,7 +233,7 @@ namespace NEXUS_NEW.Interfacce
 
                 MessaggioTestComando msg_com = new MessaggioTestComando();
                 msg_com.MSG = "CMD_TEST";
-                msg_com.Comando = (byte)EnumComandoUscita.TEST_PIR;
+                msg_com.Comando = (byte)Funzione.TESTPIR;
                 msg_com.NodeAddress = dispositivo.Config.nodeAddress;
                 msg_com.On = 0;
                 msg_com.Source = "TOOL";
@@ -293,8 +293,8 @@ namespace NEXUS_NEW.Interfacce
             msg_bus.addressl = dispositivo.Config.nodeAddress;
             msg_bus.NodeAddress = dispositivo.Config.nodeAddress;
 
-            dispositivo.Config.type_bus = Convert.ToByte(TipoWMultiB.SENSORE_CREPUSCOLARE);
-            dispositivo.Config.type_device = Convert.ToInt16(Dispositivi.SENSORE_CREPUSCOLARE);
+            dispositivo.Config.type_bus = Convert.ToByte(TypeBus.LORROLIA);
+            dispositivo.Config.type_device = Convert.ToByte(TypeDevice.Sensore_Crepuscolare);
             dispositivo.Config.abilitato = 1;
             dispositivo.RequestEnabled = chkAbilita.Checked;
             dispositivo.EventEnabled = chkDisabilitaEventi.Checked;
@@ -381,12 +381,12 @@ namespace NEXUS_NEW.Interfacce
             {
                 // The early return below skips every UI update, so a reply whose type_device is
                 // not the dusk sensor leaves the form showing its previous values.
-                case (byte)EnumFunzioneAppoggio.GET_CONFIG_S_CREPUSCOLARE:  // GET CONFIGURAZIONE INTERFACCIA DOMOTICA ILLUMINAZIONE
+                case (byte)Funzione.GETCONF:  // GET CONFIGURAZIONE INTERFACCIA DOMOTICA ILLUMINAZIONE
                                                                             // Aggiorno la ram con i valori ricevuti dallo strato di comunicazione verso il bus centralino
                     dispositivo.Config = ConfigFromDataString(msg_recive.dati);
                     tx_rx._confPar_in_ram = dispositivo.Config;
 
-                    if (tx_rx._confPar_in_ram.type_device != Convert.ToByte(Dispositivi.SENSORE_CREPUSCOLARE))
+                    if (tx_rx._confPar_in_ram.type_device != Convert.ToByte(TypeDevice.Sensore_Crepuscolare))
                     {
                         MsgTX = false;
                         return;
@@ -429,12 +429,12 @@ namespace NEXUS_NEW.Interfacce
                     UpdateLog(BufferFromDataString(msg_recive.dati), true);
                     break;
 
-                case (byte)EnumFunzioneAppoggio.SET_CONFIG_S_CREPUSCOLARE:  // SET CONFIGURAZIONE INTERFACCIA DOMOTICA ILLUMINAZIONE
+                case (byte)Funzione.SETCONF:  // SET CONFIGURAZIONE INTERFACCIA DOMOTICA ILLUMINAZIONE
                     Console.WriteLine("Comando SETCONF eseguito correttamente");
                     UpdateLog("RX : SETCONF ESEGUITO CORRETTAMENTE", true);
                     break;
 
-                case (byte)EnumFunzioneAppoggio.GET_TEMP_S_CREPUSCOLARE:  // GET TEMPERATURA MANDATORIA
+                case (byte)Funzione.GETTEMP:  // GET TEMPERATURA MANDATORIA
                     _Value = Convert.ToByte(TestPirFromDataString(msg_recive.dati));
                     _StatoRele = (_Value == 1 ? true : false);
                     UpdateStatoLedPir(_StatoRele);
@@ -442,7 +442,7 @@ namespace NEXUS_NEW.Interfacce
                     UpdateLog("RX : GETTEMP ESEGUITO CORRETTAMENTE", true);
                     break;
 
-                case (byte)EnumFunzioneAppoggio.GET_TEST_S_CREPUSCOLARE:  // TEST PIR
+                case (byte)Funzione.TESTPIR:  // TEST PIR
                     _Value = Convert.ToByte(TestPirFromDataString(msg_recive.dati));
                     _StatoRele = (_Value == 1 ? true : false);
                     UpdateStatoLedPir(_StatoRele);
@@ -452,7 +452,7 @@ namespace NEXUS_NEW.Interfacce
 
                 // The confirmation is logged only on a local connection. Remote confirmations are
                 // dropped silently.
-                case (byte)EnumFunzioneAppoggio.GET_COMMAND_S_CREPUSCOLARE:  // GET & SET COMANDO INTERFACCIA DOMOTICA ILLUMINAZIONE
+                case (byte)Funzione.ACK:  // GET & SET COMANDO INTERFACCIA DOMOTICA ILLUMINAZIONE
                     if (!impianto.RemoteConnection)
                     {
                         Console.WriteLine("Comando eseguito correttamente");
@@ -460,7 +460,7 @@ namespace NEXUS_NEW.Interfacce
                     }
                     break;
 
-                case (byte)EnumFunzioneAppoggio.SET_TEMP_S_CREPUSCOLARE:  // SET TEMPERATURA MANDATORIA
+                case (byte)Funzione.SETEMP:  // SET TEMPERATURA MANDATORIA
                     break;
             }
         }

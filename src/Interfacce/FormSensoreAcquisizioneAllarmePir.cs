@@ -207,7 +207,7 @@ namespace NEXUS_NEW.Interfacce
                     MessaggioBus msg = new MessaggioBus();
                     msg.MSG = "CMD_DEVICE";
                     msg.Len = 0;
-                    msg.funzione = (Int32)UART_BUS.TIPOLOGIA_FUNZIONE.GET_CONFIG;
+                    msg.funzione = (Int32)Funzione.GETCONF;
                     msg.addressh = (UInt16)(0x0000);
                     msg.addressl = (UInt16)(dispositivo.Config.nodeAddress);
                     msg.NodeAddress = dispositivo.Config.nodeAddress;
@@ -387,23 +387,23 @@ namespace NEXUS_NEW.Interfacce
                 // checked, type_bus keeps its previous value.
                 if (chkFurto.Checked)
                 {
-                    tx_rx._confPar_in_ram.type_bus = (Byte)TIPOLOGIA_BUS.FD_MODE;
+                    tx_rx._confPar_in_ram.type_bus = (Byte)TypeBus.FURTO;
                 }
                 else if (chkIncendio.Checked)
                 {
-                    tx_rx._confPar_in_ram.type_bus = (Byte)TIPOLOGIA_BUS.DT_MODE;
+                    tx_rx._confPar_in_ram.type_bus = (Byte)TypeBus.INCENDIO;
                 }
                 else if (chkRapina.Checked)
                 {
-                    tx_rx._confPar_in_ram.type_bus = (Byte)TIPOLOGIA_BUS.FC_MODE;
+                    tx_rx._confPar_in_ram.type_bus = (Byte)TypeBus.RAPINA;
                 }
                 else if (chkDomotica.Checked)
                 {
-                    tx_rx._confPar_in_ram.type_bus = (Byte)TIPOLOGIA_BUS.TECK_MODE;
+                    tx_rx._confPar_in_ram.type_bus = (Byte)TypeBus.LORROLIA;
                 }
 
 
-                tx_rx._confPar_in_ram.type_device = (Byte)(UART_BUS.TYPE_DEVICES.INTERFACCIA_SENSORE_PIR);
+                tx_rx._confPar_in_ram.type_device = (Byte)(TypeDevice.Sensore_Pir);
                 tx_rx._confPar_in_ram.stato = (Byte)(UART_BUS.STATUS_DEVICES.NORMAL);
 
                 this.UpdateStatoLedManomissione(false);
@@ -448,7 +448,7 @@ namespace NEXUS_NEW.Interfacce
                 msg.MSG = "CMD_DEVICE";
                 // Len 22 matches the number of fields ConfigToDataString emits.
                 msg.Len = 22;
-                msg.funzione = (Int32)UART_BUS.TIPOLOGIA_FUNZIONE.SET_CONFIG;
+                msg.funzione = (Int32)Funzione.SETCONF;
                 msg.addressh = (UInt16)(0x0000);
                 msg.addressl = (UInt16)(dispositivo.Config.nodeAddress);
                 msg.NodeAddress = dispositivo.Config.nodeAddress;
@@ -467,39 +467,39 @@ namespace NEXUS_NEW.Interfacce
                 // steps would make the check never fire.
                 if (chkFurto.Checked)
                 {
-                    if(dispositivo.Config.type_bus != (Byte)TIPOLOGIA_BUS.FD_MODE)
+                    if(dispositivo.Config.type_bus != (Byte)TypeBus.FURTO)
                     {
                         impianto.db.DissociaDispositivo(dispositivo.Id);
                     }
-                    dispositivo.Config.type_bus = (Byte)TIPOLOGIA_BUS.FD_MODE;
+                    dispositivo.Config.type_bus = (Byte)TypeBus.FURTO;
                 }
                 else if (chkIncendio.Checked)
                 {
-                    if (dispositivo.Config.type_bus != (Byte)TIPOLOGIA_BUS.DT_MODE)
+                    if (dispositivo.Config.type_bus != (Byte)TypeBus.INCENDIO)
                     {
                         impianto.db.DissociaDispositivo(dispositivo.Id);
                     }
-                    dispositivo.Config.type_bus = (Byte)TIPOLOGIA_BUS.DT_MODE;
+                    dispositivo.Config.type_bus = (Byte)TypeBus.INCENDIO;
                 }
                 else if (chkRapina.Checked)
                 {
-                    if (dispositivo.Config.type_bus != (Byte)TIPOLOGIA_BUS.FC_MODE)
+                    if (dispositivo.Config.type_bus != (Byte)TypeBus.RAPINA)
                     {
                         impianto.db.DissociaDispositivo(dispositivo.Id);
                     }
-                    dispositivo.Config.type_bus = (Byte)TIPOLOGIA_BUS.FC_MODE;
+                    dispositivo.Config.type_bus = (Byte)TypeBus.RAPINA;
                 }
                 else if (chkDomotica.Checked)
                 {
-                    if (dispositivo.Config.type_bus != (Byte)TIPOLOGIA_BUS.TECK_MODE)
+                    if (dispositivo.Config.type_bus != (Byte)TypeBus.LORROLIA)
                     {
                         impianto.db.DissociaDispositivo(dispositivo.Id);
                     }
-                    dispositivo.Config.type_bus = (Byte)TIPOLOGIA_BUS.TECK_MODE;
+                    dispositivo.Config.type_bus = (Byte)TypeBus.LORROLIA;
                 }
 
 
-                dispositivo.Config.type_device = (Byte)(UART_BUS.TYPE_DEVICES.INTERFACCIA_SENSORE_PIR);
+                dispositivo.Config.type_device = (Byte)(TypeDevice.Sensore_Pir);
                 dispositivo.Config.stato = (byte)(UART_BUS.STATUS_DEVICES.NORMAL);
 
                 this.UpdateStatoLedManomissione(false);
@@ -630,7 +630,7 @@ namespace NEXUS_NEW.Interfacce
                     MessaggioBus msg = new MessaggioBus();
                     msg.MSG = "CMD_DEVICE";
                     msg.Len = 22;
-                    msg.funzione = (Int32)UART_BUS.TIPOLOGIA_FUNZIONE.SET_CONFIG;
+                    msg.funzione = (Int32)Funzione.SETCONF;
                     msg.addressh = (UInt16)(0x0000);
                     msg.addressl = (UInt16)(dispositivo.Config.nodeAddress);
                     msg.NodeAddress = dispositivo.Config.nodeAddress;
@@ -642,23 +642,23 @@ namespace NEXUS_NEW.Interfacce
 
                     if (chkFurto.Checked)
                     {
-                        dispositivo.Config.type_bus = (Byte)TIPOLOGIA_BUS.FD_MODE;
+                        dispositivo.Config.type_bus = (Byte)TypeBus.FURTO;
                     }
                     else if (chkIncendio.Checked)
                     {
-                        dispositivo.Config.type_bus = (Byte)TIPOLOGIA_BUS.DT_MODE;
+                        dispositivo.Config.type_bus = (Byte)TypeBus.INCENDIO;
                     }
                     else if (chkRapina.Checked)
                     {
-                        dispositivo.Config.type_bus = (Byte)TIPOLOGIA_BUS.FC_MODE;
+                        dispositivo.Config.type_bus = (Byte)TypeBus.RAPINA;
                     }
                     else if (chkDomotica.Checked)
                     {
-                        dispositivo.Config.type_bus = (Byte)TIPOLOGIA_BUS.TECK_MODE;
+                        dispositivo.Config.type_bus = (Byte)TypeBus.LORROLIA;
                     }
 
 
-                    dispositivo.Config.type_device = (Byte)(UART_BUS.TYPE_DEVICES.INTERFACCIA_SENSORE_DIGITALE);
+                    dispositivo.Config.type_device = (Byte)(TypeDevice.Sensore_Acquisizione_Allarme_Digitale);
                     dispositivo.Config.stato = 0x00;
 
                     this.UpdateStatoLedManomissione(false);
@@ -1026,19 +1026,19 @@ namespace NEXUS_NEW.Interfacce
 
                 switch (val)
                 {
-                    case ((Int32)TIPOLOGIA_BUS.FD_MODE):
+                    case ((Int32)TypeBus.FURTO):
                         this.chkFurto.Checked = true;
                         this.chkFurto.Refresh();
                         break;
-                    case ((Int32)TIPOLOGIA_BUS.DT_MODE):
+                    case ((Int32)TypeBus.INCENDIO):
                         this.chkIncendio.Checked = true;
                         this.chkIncendio.Refresh();
                         break;
-                    case ((Int32)TIPOLOGIA_BUS.FC_MODE):
+                    case ((Int32)TypeBus.RAPINA):
                         this.chkRapina.Checked = true;
                         this.chkRapina.Refresh();
                         break;
-                    case ((Int32)TIPOLOGIA_BUS.TECK_MODE):
+                    case ((Int32)TypeBus.LORROLIA):
                         this.chkDomotica.Checked = true;
                         this.chkDomotica.Refresh();
                         break;
@@ -1163,7 +1163,7 @@ namespace NEXUS_NEW.Interfacce
                     // A boxed Int32 throws InvalidCastException.
                     temp.address = (Byte)e.Argument;
                     temp.len = 0;
-                    temp.funzione = (Int32)UART_BUS.TIPOLOGIA_FUNZIONE.GET_CONFIG;
+                    temp.funzione = (Int32)Funzione.GETCONF;
                     temp.dati = new Byte[] { };
 
                     tx_rx.WriteMsgTx(temp);
@@ -1239,13 +1239,13 @@ namespace NEXUS_NEW.Interfacce
 
             switch (deserializedPerson.funzione)
             {
-                case (Int32)UART_BUS.TIPOLOGIA_FUNZIONE.GET_CONFIG:
+                case (Int32)Funzione.GETCONF:
 
                                 // dispositivo.Config is replaced before the type check below. A
                                 // reply for another device type still overwrites it. Replies are
                                 // filtered by device type only; the node address is not compared.
                                 dispositivo.Config = ConfigFromDataString(deserializedPerson.dati);
-                                if (dispositivo.Config.type_device != (Byte)(UART_BUS.TYPE_DEVICES.INTERFACCIA_SENSORE_PIR))
+                                if (dispositivo.Config.type_device != (Byte)(TypeDevice.Sensore_Pir))
                                 {
                                     this.MsgTX = false;
                                     return;
@@ -1343,14 +1343,14 @@ namespace NEXUS_NEW.Interfacce
 
 
                     break;
-                case (Int32)UART_BUS.TIPOLOGIA_FUNZIONE.SET_CONFIG:
+                case (Int32)Funzione.SETCONF:
                     Console.WriteLine("Comando SETCONF eseguito correttamente");
                     // A SET_CONFIG reply is what clears Pausa and resumes polling after a save.
                     Pausa = false;
                     MsgTX = false;
                     this.UpdateLog("RX : SETCONF ESEGUITO CORRETTAMENTE", true);
                     break;
-                case (Int32)UART_BUS.TIPOLOGIA_FUNZIONE.MOSTRA_EVENTI:
+                case (Int32)Funzione.ACK:
                     this.Pausa = false;
                     this.MsgTX = false;
                     // Over a remote connection this reply updates the flags without logging.
@@ -1574,12 +1574,12 @@ namespace NEXUS_NEW.Interfacce
             FAND.impianto = this.impianto;
             FAND.ListaSensori = new List<Dispositivo>();
             // Candidates are magnetic, digital-input and camera devices whose type_bus is 1 or 2.
-            List<Dispositivo> lst = this.impianto.db.GetListaDispositiviImpianto(this.IdImpianto).FindAll(x => (x.Config.type_device == (Int32)UART_BUS.TYPE_DEVICES.SENSORE_MAGNETICO
-             || x.Config.type_device == (Int32)UART_BUS.TYPE_DEVICES.SENSORE_MAGNETICO_SATEL
-             || x.Config.type_device == (Int32)UART_BUS.TYPE_DEVICES.INTERFACCIA_SENSORE_DIGITALE
-            || x.Config.type_device == (Int32)UART_BUS.TYPE_DEVICES.TELECAMERA_ANALOGICA
-            || x.Config.type_device == (Int32)UART_BUS.TYPE_DEVICES.TELECAMERA_IP_RETE_INTERNA
-             || x.Config.type_device == (Int32)UART_BUS.TYPE_DEVICES.TELECAMERA_IP_RETE_ESTERNA
+            List<Dispositivo> lst = this.impianto.db.GetListaDispositiviImpianto(this.IdImpianto).FindAll(x => (x.Config.type_device == (Int32)TypeDevice.Sensore_Acquisizione_Allarme_Analogico
+             || x.Config.type_device == (Int32)TypeDevice.Sensore_DT
+             || x.Config.type_device == (Int32)TypeDevice.Sensore_Acquisizione_Allarme_Digitale
+            || x.Config.type_device == (Int32)TypeDevice.BV_Interfaccia_Acquisizione_Audio
+            || x.Config.type_device == (Int32)TypeDevice.BV_Interfaccia_Acquisizione_Video
+             || x.Config.type_device == (Int32)TypeDevice.BV_Interfaccia_Acquisizione_Audio_Video
               ) && x.Config.type_bus<3 && x.Config.type_bus>0).ToList();
 
             FAND.ListaSensori.AddRange(lst);
@@ -1802,12 +1802,12 @@ namespace NEXUS_NEW.Interfacce
             FRONDA.ListaSensori = new List<Dispositivo>();
             // Same candidate filter as for AND: magnetic, digital-input and camera devices with
             // type_bus 1 or 2.
-            List<Dispositivo> lst = this.impianto.db.GetListaDispositiviImpianto(this.IdImpianto).FindAll(x => (x.Config.type_device == (Int32)UART_BUS.TYPE_DEVICES.SENSORE_MAGNETICO
-            || x.Config.type_device == (Int32)UART_BUS.TYPE_DEVICES.SENSORE_MAGNETICO_SATEL
-            || x.Config.type_device == (Int32)UART_BUS.TYPE_DEVICES.INTERFACCIA_SENSORE_DIGITALE
-            || x.Config.type_device == (Int32)UART_BUS.TYPE_DEVICES.TELECAMERA_ANALOGICA
-            || x.Config.type_device == (Int32)UART_BUS.TYPE_DEVICES.TELECAMERA_IP_RETE_INTERNA
-            || x.Config.type_device == (Int32)UART_BUS.TYPE_DEVICES.TELECAMERA_IP_RETE_ESTERNA
+            List<Dispositivo> lst = this.impianto.db.GetListaDispositiviImpianto(this.IdImpianto).FindAll(x => (x.Config.type_device == (Int32)TypeDevice.Sensore_Acquisizione_Allarme_Analogico
+            || x.Config.type_device == (Int32)TypeDevice.Sensore_DT
+            || x.Config.type_device == (Int32)TypeDevice.Sensore_Acquisizione_Allarme_Digitale
+            || x.Config.type_device == (Int32)TypeDevice.BV_Interfaccia_Acquisizione_Audio
+            || x.Config.type_device == (Int32)TypeDevice.BV_Interfaccia_Acquisizione_Video
+            || x.Config.type_device == (Int32)TypeDevice.BV_Interfaccia_Acquisizione_Audio_Video
             ) && x.Config.type_bus < 3 && x.Config.type_bus > 0).ToList();
 
             FRONDA.ListaSensori.AddRange(lst);
@@ -1845,9 +1845,9 @@ namespace NEXUS_NEW.Interfacce
             FCAMERA.impianto = this.impianto;
             FCAMERA.ListaSensori = new List<Dispositivo>();
             // Any camera with a type_bus above 0 is offered.
-            List<Dispositivo> lst = this.impianto.db.GetListaDispositiviImpianto(this.IdImpianto).FindAll(x => (x.Config.type_device == (Int32)UART_BUS.TYPE_DEVICES.TELECAMERA_ANALOGICA
-            || x.Config.type_device == (Int32)UART_BUS.TYPE_DEVICES.TELECAMERA_IP_RETE_INTERNA
-            || x.Config.type_device == (Int32)UART_BUS.TYPE_DEVICES.TELECAMERA_IP_RETE_ESTERNA) && x.Config.type_bus > 0).ToList();
+            List<Dispositivo> lst = this.impianto.db.GetListaDispositiviImpianto(this.IdImpianto).FindAll(x => (x.Config.type_device == (Int32)TypeDevice.BV_Interfaccia_Acquisizione_Audio
+            || x.Config.type_device == (Int32)TypeDevice.BV_Interfaccia_Acquisizione_Video
+            || x.Config.type_device == (Int32)TypeDevice.BV_Interfaccia_Acquisizione_Audio_Video) && x.Config.type_bus > 0).ToList();
 
             FCAMERA.ListaSensori.AddRange(lst);
 

@@ -264,7 +264,7 @@ namespace NEXUS_NEW.Interfacce
                     MessaggioBus msg1 = new MessaggioBus();
                     msg1.MSG = "CMD_DEVICE";
                     msg1.Len = 0;
-                    msg1.funzione = (int)FunzioniBUS.GETCONF;
+                    msg1.funzione = (int)Funzione.GETCONF;
                     msg1.addressh = 0;
                     // The node address is cut to a byte, so only its low 8 bits reach the bus
                     // fields.
@@ -309,7 +309,7 @@ namespace NEXUS_NEW.Interfacce
                     MessaggioBus msg = new MessaggioBus();
                     msg.MSG = "CMD_DEVICE";
                     msg.Len = 1;
-                    msg.funzione = (int)FunzioniBUS.GETAUX; //GETAUX
+                    msg.funzione = (int)Funzione.SETALLARM; //GETAUX
                     msg.addressh = 0;
                     msg.addressl = (byte)dispositivo.Config.nodeAddress;
                     msg.NodeAddress = (byte)dispositivo.Config.nodeAddress;
@@ -353,7 +353,7 @@ namespace NEXUS_NEW.Interfacce
                     MessaggioBus msg = new MessaggioBus();
                     msg.MSG = "CMD_DEVICE";
                     msg.Len = 1;
-                    msg.funzione = (int)FunzioniBUS.GETAUX; //GETAUX
+                    msg.funzione = (int)Funzione.SETALLARM; //GETAUX
                     msg.addressh = 0;
                     msg.addressl = (byte)dispositivo.Config.nodeAddress;
                     msg.NodeAddress = (byte)dispositivo.Config.nodeAddress;
@@ -432,19 +432,19 @@ namespace NEXUS_NEW.Interfacce
                 // Furto starts checked.
                 if (chkFurto.Checked)
                 {
-                    tx_rx._confPar_in_ram.type_bus = ((byte)tb_Linea.furto);
+                    tx_rx._confPar_in_ram.type_bus = ((byte)TypeBus.FURTO);
                 }
                 else if (chkIncendio.Checked)
                 {
-                    tx_rx._confPar_in_ram.type_bus = ((byte)tb_Linea.incendio);
+                    tx_rx._confPar_in_ram.type_bus = ((byte)TypeBus.INCENDIO);
                 }
                 else if (chkRapina.Checked)
                 {
-                    tx_rx._confPar_in_ram.type_bus = ((byte)tb_Linea.rapina);
+                    tx_rx._confPar_in_ram.type_bus = ((byte)TypeBus.RAPINA);
                 }
                 else if (chkDomotica.Checked)
                 {
-                    tx_rx._confPar_in_ram.type_bus = ((byte)tb_Linea.tecnologico);
+                    tx_rx._confPar_in_ram.type_bus = ((byte)TypeBus.LORROLIA);
                 }
 
                 // The serial path sends 0x09 or 0x08 depending on SensoreDigitale. The MQTT path
@@ -479,7 +479,7 @@ namespace NEXUS_NEW.Interfacce
                 // written.
                 tx_rx.msgTxRX.dati = tx_rx._confPar_in_ram.toBuffer();
                 tx_rx.msgTxRX.len = (byte)tx_rx.msgTxRX.dati.Length;
-                tx_rx.msgTxRX.funzione = (byte)FunzioniBUS.SETCONF;
+                tx_rx.msgTxRX.funzione = (byte)Funzione.SETCONF;
                 tx_rx.msgTxRX.address = Int16.Parse(tbxInizialAddress.Text);
                 tx_rx.WriteMsgTx(tx_rx.msgTxRX);
                 portaSeriale.Write(tx_rx.msgRW, 0, tx_rx.msgRW.Length);
@@ -490,7 +490,7 @@ namespace NEXUS_NEW.Interfacce
                 MessaggioBus msg = new MessaggioBus();
                 msg.MSG = "CMD_DEVICE";
                 msg.Len = 22;
-                msg.funzione = (int)FunzioniBUS.SETCONF;
+                msg.funzione = (int)Funzione.SETCONF;
                 msg.addressh = 0;
                 msg.addressl = (byte)dispositivo.Config.nodeAddress;
                 msg.NodeAddress = (byte)dispositivo.Config.nodeAddress;
@@ -505,30 +505,30 @@ namespace NEXUS_NEW.Interfacce
                     // The old type_bus must be compared before it is overwritten. A change of line
                     // type dissociates the device first. Assigning first would hide the change,
                     // and the link would stay.
-                    if (dispositivo.Config.type_bus != (int)tb_Linea.furto)
+                    if (dispositivo.Config.type_bus != (int)TypeBus.FURTO)
                         impianto.db.DissociaDispositivo(dispositivo.Id);
-                    dispositivo.Config.type_bus = (byte)tb_Linea.furto;
+                    dispositivo.Config.type_bus = (byte)TypeBus.FURTO;
 
                 }
                 else if (chkIncendio.Checked)
                 {
-                    if (dispositivo.Config.type_bus != (int)tb_Linea.incendio)
+                    if (dispositivo.Config.type_bus != (int)TypeBus.INCENDIO)
                         impianto.db.DissociaDispositivo(dispositivo.Id);
-                    dispositivo.Config.type_bus = (byte)tb_Linea.incendio;
+                    dispositivo.Config.type_bus = (byte)TypeBus.INCENDIO;
 
                 }
                 else if (chkRapina.Checked)
                 {
-                    if (dispositivo.Config.type_bus != (int)tb_Linea.rapina)
+                    if (dispositivo.Config.type_bus != (int)TypeBus.RAPINA)
                         impianto.db.DissociaDispositivo(dispositivo.Id);
-                    dispositivo.Config.type_bus = (byte)tb_Linea.rapina;
+                    dispositivo.Config.type_bus = (byte)TypeBus.RAPINA;
 
                 }
                 else if (chkDomotica.Checked)
                 {
-                    if (dispositivo.Config.type_bus != (int)tb_Linea.tecnologico)
+                    if (dispositivo.Config.type_bus != (int)TypeBus.LORROLIA)
                         impianto.db.DissociaDispositivo(dispositivo.Id);
-                    dispositivo.Config.type_bus = (byte)tb_Linea.tecnologico;
+                    dispositivo.Config.type_bus = (byte)TypeBus.LORROLIA;
 
                 }
                 dispositivo.Descrizione = tbxDescrizione.Text;
@@ -648,7 +648,7 @@ namespace NEXUS_NEW.Interfacce
                     Messaggio msg = new Messaggio();
                     msg.address = (byte)e.Argument;
                     msg.len = 0;
-                    msg.funzione = ((byte)FunzioniBUS.GETCONF);
+                    msg.funzione = ((byte)Funzione.GETCONF);
                     msg.dati = new byte[0];
                     tx_rx.WriteMsgTx(msg);
                     try
@@ -728,10 +728,10 @@ namespace NEXUS_NEW.Interfacce
             Console.WriteLine(json);
             MessaggioBus obj = JsonConvert.DeserializeObject<MessaggioBus>(json);
             bool bResult = false;
-            switch ((FunzioniBUS)obj.funzione)
+            switch (obj.funzione)
             {
                 #region GET CONF
-                case FunzioniBUS.GETCONF:
+                case Funzione.GETCONF:
                     // The reply replaces dispositivo.Config before the type check. A reply with
                     // another type_device is then dropped, but the replaced Config stays.
                     dispositivo.Config = ConfigFromDataString(obj.dati);
@@ -822,7 +822,7 @@ namespace NEXUS_NEW.Interfacce
                 #region SET CONF
                 // The SETCONF acknowledgement lets the poll loop resume: it clears Pausa, which
                 // the save set, and clears the outstanding request.
-                case FunzioniBUS.SETCONF:
+                case Funzione.SETCONF:
                     Console.WriteLine("Comando SETCONF eseguito correttamente");
                     Pausa = false;
                     MsgTX = false;
@@ -832,7 +832,7 @@ namespace NEXUS_NEW.Interfacce
                 #region COMANDO ESEGUITO
                 // The flags are cleared for every connection, but only a local connection writes
                 // the acknowledgement to the log.
-                case FunzioniBUS.CMD_EXEC:
+                case Funzione.ACK:
                     Pausa = false;
                     MsgTX = false;
                     if (!impianto.RemoteConnection)
@@ -1150,29 +1150,29 @@ namespace NEXUS_NEW.Interfacce
                     MessaggioBus msg = new MessaggioBus();
                     msg.MSG = "CMD_DEVICE";
                     msg.Len = 22;
-                    msg.funzione = (int)FunzioniBUS.SETCONF;
+                    msg.funzione = (int)Funzione.SETCONF;
                     msg.addressh = 0;
                     msg.addressl = (byte)dispositivo.Config.nodeAddress;
                     msg.NodeAddress = (byte)dispositivo.Config.nodeAddress;
                     dispositivo.Config.abilitato = (byte)(chkAbilitato.Checked ? 1 : 0);
                     if (chkFurto.Checked)
                     {
-                        dispositivo.Config.type_bus = (byte)tb_Linea.furto;
+                        dispositivo.Config.type_bus = (byte)TypeBus.FURTO;
 
                     }
                     else if (chkIncendio.Checked)
                     {
-                        dispositivo.Config.type_bus = (byte)tb_Linea.incendio;
+                        dispositivo.Config.type_bus = (byte)TypeBus.INCENDIO;
 
                     }
                     else if (chkRapina.Checked)
                     {
-                        dispositivo.Config.type_bus = (byte)tb_Linea.rapina;
+                        dispositivo.Config.type_bus = (byte)TypeBus.RAPINA;
 
                     }
                     else if (chkDomotica.Checked)
                     {
-                        dispositivo.Config.type_bus = (byte)tb_Linea.tecnologico;
+                        dispositivo.Config.type_bus = (byte)TypeBus.LORROLIA;
 
                     }
                     dispositivo.Config.type_device = 0x02;
@@ -1495,25 +1495,25 @@ namespace NEXUS_NEW.Interfacce
                 // A type_bus outside the four known lines leaves the radio buttons as they were.
                 switch (val)
                 {
-                    case (byte)tb_Linea.furto:
+                    case (byte)TypeBus.FURTO:
                         {
                             chkFurto.Checked = true;
                             chkFurto.Refresh();
                         }
                         break;
-                    case (byte)tb_Linea.incendio:
+                    case (byte)TypeBus.INCENDIO:
                         {
                             chkIncendio.Checked = true;
                             chkIncendio.Refresh();
                         }
                         break;
-                    case (byte)tb_Linea.rapina:
+                    case (byte)TypeBus.RAPINA:
                         {
                             chkRapina.Checked = true;
                             chkRapina.Refresh();
                         }
                         break;
-                    case (byte)tb_Linea.tecnologico:
+                    case (byte)TypeBus.LORROLIA:
                         {
                             chkDomotica.Checked = true;
                             chkDomotica.Refresh();
