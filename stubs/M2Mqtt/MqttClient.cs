@@ -28,7 +28,7 @@ namespace uPLibrary.Networking.M2Mqtt
 
         public MqttClient(string brokerHostName) { host = brokerHostName; }
 
-        public byte Connect(string clientId)
+        public void Connect(string clientId)
         {
             tcp = new TcpClient(host, 1883);
             stream = tcp.GetStream();
@@ -42,26 +42,23 @@ namespace uPLibrary.Networking.M2Mqtt
             IsConnected = true;
             ping = new Timer(_ => { try { Send(0xC0, new List<byte>()); } catch (Exception) { } }, null, KeepAlive * 500, KeepAlive * 500);
             new Thread(Receive) { IsBackground = true }.Start();
-            return ack[1];
         }
 
-        public ushort Subscribe(string[] topics, byte[] qosLevels)
+        public void Subscribe(string[] topics, byte[] qosLevels)
         {
             var body = new List<byte> { 0, 1 };
             for (int i = 0; i < topics.Length; i++) { AddString(body, topics[i]); body.Add(qosLevels[i]); }
             Send(0x82, body);
             subAck.WaitOne();
             if (!IsConnected) throw new IOException("MQTT: connessione chiusa prima del SUBACK");
-            return 1;
         }
 
-        public ushort Publish(string topic, byte[] message)
+        public void Publish(string topic, byte[] message)
         {
             var body = new List<byte>();
             AddString(body, topic);
             body.AddRange(message);
             Send(0x30, body);
-            return 0;
         }
 
         public void Disconnect()
@@ -82,7 +79,7 @@ namespace uPLibrary.Networking.M2Mqtt
                     if (header >> 4 == 9) subAck.Set();
                     else if (header >> 4 == 3 && MqttMsgPublishReceived != null)
                     {
-                        int n = p[0] << 8 | p[1], start = 2 + n + ((header & 0x06) != 0 ? 2 : 0);
+                        int n = p[0] << 8 | p[1], start = 2 + n; // QoS 0: no packet id
                         byte[] message = new byte[p.Length - start];
                         Array.Copy(p, start, message, 0, message.Length);
                         MqttMsgPublishReceived(this, new MqttMsgPublishEventArgs(Encoding.UTF8.GetString(p, 2, n), message));
