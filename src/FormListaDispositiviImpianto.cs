@@ -408,6 +408,7 @@ namespace NEXUS_NEW
         private DataGridViewImageColumn dataGridViewImageColumn1;
         private DataGridViewImageColumn dataGridViewImageColumn2;
         private KryptonButton btnRegistraDispositivi;
+        private KryptonButton btnImportaDispositivi;
         private System.ComponentModel.BackgroundWorker bwRegistraDispositivi;
 
 
@@ -496,6 +497,7 @@ namespace NEXUS_NEW
             // Inizializzazione selects the mode: the registration button appears only when it is
             // true, the general test button only when it is false.
             btnRegistraDispositivi.Visible = Inizializzazione;
+            btnImportaDispositivi.Visible = Inizializzazione;
             btnStartTestGenerale.Visible = !Inizializzazione;
         }
 
@@ -1727,6 +1729,7 @@ namespace NEXUS_NEW
             }
             Indicetest = 0;
             TestDispositivi = false;
+            RegistrazioneDispositivi = false;
             lblAttesa.Visible = false;
             UpdateAttesa("Attendere ...");
 
@@ -1886,6 +1889,7 @@ namespace NEXUS_NEW
             this.dataGridViewImageColumn1 = new System.Windows.Forms.DataGridViewImageColumn();
             this.dataGridViewImageColumn2 = new System.Windows.Forms.DataGridViewImageColumn();
             this.btnRegistraDispositivi = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            this.btnImportaDispositivi = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.bwRegistraDispositivi = new System.ComponentModel.BackgroundWorker();
             this.tbxTotaleDispositivi = new System.Windows.Forms.TextBox();
             this.btnAggiungiTelecamera = new ComponentFactory.Krypton.Toolkit.KryptonButton();
@@ -2110,11 +2114,11 @@ namespace NEXUS_NEW
             // 
             this.btnRegistraDispositivi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnRegistraDispositivi.ButtonStyle = ComponentFactory.Krypton.Toolkit.ButtonStyle.Standalone;
-            this.btnRegistraDispositivi.Location = new System.Drawing.Point(667, 602);
+            this.btnRegistraDispositivi.Location = new System.Drawing.Point(694, 602);
             this.btnRegistraDispositivi.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.btnRegistraDispositivi.Name = "btnRegistraDispositivi";
             this.btnRegistraDispositivi.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Global;
-            this.btnRegistraDispositivi.Size = new System.Drawing.Size(19, 38);
+            this.btnRegistraDispositivi.Size = new System.Drawing.Size(196, 38);
             this.btnRegistraDispositivi.TabIndex = 31;
             this.btnRegistraDispositivi.Text = "Registra Dispisitivi";
             this.btnRegistraDispositivi.Values.ExtraText = "";
@@ -2124,6 +2128,25 @@ namespace NEXUS_NEW
             this.btnRegistraDispositivi.Values.ImageStates.ImageCheckedTracking = null;
             this.btnRegistraDispositivi.Values.Text = "Registra Dispisitivi";
             this.btnRegistraDispositivi.Click += new System.EventHandler(this.btnRegistraDispositivi_Click);
+            // 
+            // btnImportaDispositivi
+            // 
+            this.btnImportaDispositivi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnImportaDispositivi.ButtonStyle = ComponentFactory.Krypton.Toolkit.ButtonStyle.Standalone;
+            this.btnImportaDispositivi.Location = new System.Drawing.Point(313, 602);
+            this.btnImportaDispositivi.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.btnImportaDispositivi.Name = "btnImportaDispositivi";
+            this.btnImportaDispositivi.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Global;
+            this.btnImportaDispositivi.Size = new System.Drawing.Size(170, 38);
+            this.btnImportaDispositivi.TabIndex = 35;
+            this.btnImportaDispositivi.Text = "Scansione Dispositivi";
+            this.btnImportaDispositivi.Values.ExtraText = "";
+            this.btnImportaDispositivi.Values.Image = global::NEXUS_NEW.Properties.Resources.search_16;
+            this.btnImportaDispositivi.Values.ImageStates.ImageCheckedNormal = null;
+            this.btnImportaDispositivi.Values.ImageStates.ImageCheckedPressed = null;
+            this.btnImportaDispositivi.Values.ImageStates.ImageCheckedTracking = null;
+            this.btnImportaDispositivi.Values.Text = "Scansione Dispositivi";
+            this.btnImportaDispositivi.Click += new System.EventHandler(this.btnImportaDispositivi_Click);
             // 
             // bwRegistraDispositivi
             // 
@@ -2187,6 +2210,7 @@ namespace NEXUS_NEW
             this.Controls.Add(this.btnAggiungiTelecamera);
             this.Controls.Add(this.tbxTotaleDispositivi);
             this.Controls.Add(this.btnRegistraDispositivi);
+            this.Controls.Add(this.btnImportaDispositivi);
             this.Controls.Add(this.btnStartTestGenerale);
             this.Controls.Add(this.lblAttesa);
             this.Controls.Add(this.btnIndietro);
