@@ -409,6 +409,8 @@ namespace NEXUS_NEW.Interfacce
 
 
                 tbxDescrizione.Text = dispositivo.Descrizione;
+                tbxNota.Text = dispositivo.Nota;
+                chkAbilitaNotifiche.Checked = dispositivo.NotifyEnabled;
 
                 mqtt = new Client();
 
@@ -782,6 +784,7 @@ namespace NEXUS_NEW.Interfacce
                     this.dispositivo.Config.tcommmin = Convert.ToByte(tbxTempoMin.Value);
                     this.dispositivo.Config.tcommsec = Convert.ToByte(tbxTempoSec.Value);
                     this.dispositivo.Config.led_red_blynk = chkLedRossoImpulsivo.Checked ? (byte)1 : (byte)0;
+                    this.dispositivo.Config.terminazione = chkTerminazione.Checked ? (byte)1 : (byte)0;
                     this.dispositivo.Config.type_bus = 1;
                     this.dispositivo.Descrizione = this.tbxDescrizione.Text;
                     // Config.id is taken from the device record before UpdateConfigurazione runs.

@@ -732,10 +732,10 @@ namespace NEXUS_NEW.Interfacce
                 }
                 tx_rx._confPar_in_ram.tcommmin = (byte)tbxTmin.Value;
                 tx_rx._confPar_in_ram.tcommsec = (byte)tbxTsec.Value;
-                // Only ever sets 1. An unchecked box leaves the previous terminazione value in
-                // place.
                 if (chkTerminazione.Checked)
                     tx_rx._confPar_in_ram.terminazione = 1;
+                else
+                    tx_rx._confPar_in_ram.terminazione = 0;
 
                 // 0 = On, 1 = Off, 2 = On/Off. This is the same mapping AggiornaOnOff uses when
                 // reading back.
@@ -788,6 +788,8 @@ namespace NEXUS_NEW.Interfacce
                 this.dispositivo.Config.tcommsec = (byte)tbxTsec.Value;
                 if (chkTerminazione.Checked)
                     this.dispositivo.Config.terminazione = 1;
+                else
+                    this.dispositivo.Config.terminazione = 0;
 
                 // Same On/Off/On-Off encoding as the serial path and AggiornaOnOff.
                 if (chkOn.Checked)

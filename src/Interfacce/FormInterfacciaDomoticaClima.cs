@@ -689,7 +689,7 @@ namespace NEXUS_NEW.Interfacce
             dispositivo.EventEnabled = chkDisabilitaEventi.Checked;
             dispositivo.Config.stato = 0;
             dispositivo.Config.modatt = 0;
-            dispositivo.Config.type_device = 19;
+            dispositivo.Config.type_device = 18;
             dispositivo.Descrizione = tbxDescrizione.Text;
             dispositivo.Nota = tbxNota.Text;
 
@@ -854,9 +854,10 @@ namespace NEXUS_NEW.Interfacce
                     // The database write must come before UpdateListaPeriferiche. That call
                     // reloads the list from the database and would otherwise lose the new code.
                     impianto.db.AggiornaDispositivoTelecomando(perifericaSelezionata);
-                    UpdateListaPeriferiche();
-                    SelectPeriferica(perifericaSelezionata.IdPeriferica);
                     UpdateLog("RX : GETBTN => CODICE MEMORIZZARO = " + CodiceRicevuto.ToString(), true);
+                    int rigaSelezionata = listaPeriferiche.IndexOf(perifericaSelezionata);
+                    UpdateListaPeriferiche();
+                    SelectPeriferica(rigaSelezionata);
                     break;
                 case 67: //Ricevuta codice telecomando per test
                     dato = Convert.ToByte(CodiceFromDataString(msgIn.dati));
@@ -2232,7 +2233,7 @@ namespace NEXUS_NEW.Interfacce
             this.btnTestBuzzer.Values.ImageStates.ImageCheckedPressed = null;
             this.btnTestBuzzer.Values.ImageStates.ImageCheckedTracking = null;
             this.btnTestBuzzer.Values.Text = "Test Buzzer";
-            this.btnTestBuzzer.Click += new System.EventHandler(this.btnTestBuzzer_Click);
+            this.btnTestBuzzer.Click += new System.EventHandler(this.btnTestRele_Click);
             // 
             // tbxNota
             // 

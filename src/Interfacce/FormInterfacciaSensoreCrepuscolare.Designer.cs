@@ -91,7 +91,7 @@ namespace NEXUS_NEW.Interfacce
             this.btnTestRele.Values.ImageStates.ImageCheckedPressed = null;
             this.btnTestRele.Values.ImageStates.ImageCheckedTracking = null;
             this.btnTestRele.Values.Text = "Test Sensibilità";
-            this.btnTestRele.Click += new System.EventHandler(this.btnTestRele_Click_1);
+            this.btnTestRele.Click += new System.EventHandler(this.btnTestRele_Click);
             // 
             // label10
             // 

@@ -803,7 +803,7 @@ namespace NEXUS_NEW.Interfacce
 
         private void btnTestRele_Click_1(object sender, EventArgs e)
         {
-            // This is the handler wired to btnTestRele. It mirrors btnConnetti_Click, using the
+            // No control is wired to this handler. It mirrors btnConnetti_Click, using the
             // same CicloAttivo flag and the same STOP message to end the cycle.
             if (!CicloAttivo)
             {

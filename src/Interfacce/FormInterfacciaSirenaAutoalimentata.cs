@@ -466,10 +466,10 @@ namespace NEXUS_NEW.Interfacce
                         mqtt.Publish(msgTest.ToJson(), impianto.CodiceMaster);
                     }
                     this.CicloAttivo = false;
-                    // Ending a test re-sends the configuration through the save handler.
-                    this.btnSalvaModifiche.PerformClick();
                     this.btnIndietro.Enabled = true;
                     this.btnSalvaModifiche.Enabled = true;
+                    // Ending a test re-sends the configuration through the save handler.
+                    this.btnSalvaModifiche.PerformClick();
                 }
             }
         }

@@ -548,11 +548,11 @@ namespace NEXUS_NEW.Interfacce
                     }
 
                     this.CicloAttivo = false;
-                    btnSalvaModifiche.PerformClick();
 
 
                     this.btnIndietro.Enabled = true;
                     this.btnSalvaModifiche.Enabled = true;
+                    btnSalvaModifiche.PerformClick();
 
                 }
             }

@@ -507,9 +507,9 @@ namespace NEXUS_NEW.Interfacce
 					mqtt.Publish(messagioCambioStato.ToJson(), impianto.CodiceMaster);
 				}
 				CicloAttivo = false;
-				btnSalvaModifiche.PerformClick();
 				btnIndietro.Enabled = true;
 				btnSalvaModifiche.Enabled = true;
+				btnSalvaModifiche.PerformClick();
 				return;
 			}
 			else

@@ -126,8 +126,8 @@ namespace NEXUS_NEW.Interfacce
                 {
                     try
                     {
-                        tbxMacAddress.Text = val.ToString();
-                        tbxMacAddress.Refresh();
+                        tbxIndirizzoIp.Text = val.ToString();
+                        tbxIndirizzoIp.Refresh();
                     }
                     catch { }
                 }
@@ -229,7 +229,7 @@ namespace NEXUS_NEW.Interfacce
                     cmbModelloCamera.SelectedIndex = 4;
                     tbxRtsp.Text = dispositivo.Channel;
                 }
-                string strUrl = "rtsp://" + tbxUsername.Text + ":" + tbxPassword.Text + "@" + dispositivo.IpAddresss + ":554/" + dispositivo.Channel;
+                string strUrl = "rtsp://" + tbxUsername.Text + ":" + tbxPassword.Text + "@" + dispositivo.IpAddresss + ":554/" + dispositivo.Channel.TrimStart('/');
 
                 mqtt = new Client();
                 List<string> topic = new List<string>();
@@ -251,6 +251,7 @@ namespace NEXUS_NEW.Interfacce
                 // Keep settings assigned before this call: the form is passed in as IMqttManager,
                 // and Settings returns that field.
                 mqtt.Initialize(this, string.Empty);
+                mqtt.Start();
                 try
                 {
                     MessaggioCamera msg = new MessaggioCamera();
@@ -470,7 +471,7 @@ namespace NEXUS_NEW.Interfacce
                         dispositivo_appoggio.Username = tbxUsername.Text;
                         dispositivo_appoggio.Password = tbxPassword.Text;
                         conf.type_bus = 0xff;                        
-                        conf.type_device = 33;
+                        conf.type_device = 34;
                         dispositivo_appoggio.Config = conf;
                         dispositivo_appoggio.Config.nodeAddress = 0;
                         dispositivo_appoggio.Config.ipaddress = dispositivo_appoggio.IpAddresss;
@@ -519,7 +520,7 @@ namespace NEXUS_NEW.Interfacce
                     }
                      // The stream restarts with the saved credentials and path. This uses the
                      // _libVLC created in Load; if playback fails, only the console shows it.
-                     strUrl = "rtsp://" + tbxUsername.Text + ":" + tbxPassword.Text + "@" + dispositivo.IpAddresss + ":554/"+ dispositivo.Channel;
+                     strUrl = "rtsp://" + tbxUsername.Text + ":" + tbxPassword.Text + "@" + dispositivo.IpAddresss + ":554/"+ dispositivo.Channel.TrimStart('/');
 
                     try
                     {

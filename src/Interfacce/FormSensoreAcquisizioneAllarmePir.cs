@@ -77,6 +77,9 @@ namespace NEXUS_NEW.Interfacce
         }
         private void FormSensoreAcquisizioneAllarme_e_DT_Load(object sender, EventArgs e)
         {
+            UpdateFunzionrAND();
+            UpdateFunzionrRONDA();
+            UpdateFunzioneCamera();
             // MqttEnabled, dispositivo, impianto and IdImpianto are read here, so they must be set
             // before the form is shown.
             if (MqttEnabled == false)

@@ -157,6 +157,9 @@ namespace NEXUS_NEW.Interfacce
 
         private void FormSensoreAcquisizioneAllarme_e_DT_Load(object sender, EventArgs e)
         {
+            UpdateFunzionrAND();
+            UpdateFunzionrRONDA();
+            UpdateFunzioneCamera();
             // MqttEnabled, impianto, IdImpianto and dispositivo must be set before the window
             // loads. With MqttEnabled false only the serial port is used.
             if (!MqttEnabled) //Non attivo comunicazioni mqtt, attivo solo seriale
