@@ -160,6 +160,7 @@ namespace ComponentFactory.Krypton.Toolkit
         {
             GridStyles = new DataGridViewStyles();
             StateCommon = new GridStateCommon();
+            BackgroundColor = SystemColors.Window;
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]

@@ -202,6 +202,7 @@ namespace Microsoft.Reporting.WinForms
             g.BackgroundColor = Color.White;
             g.Dock = DockStyle.Top;
             g.DataSource = tabella;
+            g.DataBindingComplete += (s, e) => g.AutoResizeColumns();
             g.Height = g.ColumnHeadersHeight + (tabella.Rows.Count + 1) * g.RowTemplate.Height;
             return g;
         }
