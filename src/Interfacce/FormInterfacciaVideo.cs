@@ -675,7 +675,7 @@ namespace NEXUS_NEW.Interfacce
             conf.led_red_blynk = Convert.ToByte(strConfig[19]);
             conf.faddressh = Convert.ToByte(strConfig[20]);
             conf.faddressl = Convert.ToByte(strConfig[21]);
-            if (conf.type_device == 35)
+            if (conf.type_device == 34)
             {
                 conf.ipaddress = (int.Parse(strConfig[22]).ToString()) + "." +
                                 (int.Parse(strConfig[23]).ToString()) + "." +
