@@ -6,6 +6,7 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Text;
 using System.Windows.Forms;
+using NEXUS_NEW.Comunicazione;
 
 namespace NEXUS_NEW
 {

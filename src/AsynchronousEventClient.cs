@@ -7,6 +7,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using NEXUS_NEW.Comunicazione;
 
 namespace NEXUS_NEW
 {

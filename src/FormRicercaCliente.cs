@@ -1,5 +1,4 @@
 using NEXUS_NEW.Database;
-using NX.Engine.PersonalizeClassi;
 using System;
 using System.Collections.Generic;
 using System.Linq;

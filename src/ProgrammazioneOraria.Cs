@@ -7,9 +7,7 @@ using System.IO.Ports;
 
 
 using NEXUS_NEW.Comunicazione;
-using NEXUS_NEW.DispositiviPeriferica;
 using NEXUS_NEW.Abstract;
-using NEXUS_NEW.Funzioni;
 
 namespace NEXUS_NEW
 {

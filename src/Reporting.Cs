@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Data.SQLite;
-using NEXUS_NEW.GUI;
 
 namespace NEXUS_NEW
 {

@@ -1,4 +1,3 @@
-using NEXUS_NEW.BeeBedu;
 using NEXUS_NEW.BoshCamera;
 using System;
 using System.Runtime.CompilerServices;

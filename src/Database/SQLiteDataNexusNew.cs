@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Windows;
-using Nexus;
 using System.Data.SQLite;
 
 namespace NEXUS_NEW.Database

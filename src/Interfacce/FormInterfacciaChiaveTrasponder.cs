@@ -1,6 +1,5 @@
 using ComponentFactory.Krypton.Toolkit;
 using Newtonsoft.Json;
-using NEXUS.Database;
 using NEXUS_NEW.Database;
 using System;
 using System.Collections.Generic;

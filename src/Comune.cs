@@ -1,0 +1,6 @@
+namespace NEXUS_NEW
+{
+    public class Comune
+    {
+    }
+}
