@@ -1,0 +1,70 @@
+using System.Data.SQLite;
+using System.IO;
+using System.Windows.Forms;
+using NEXUS_NEW.Database;
+using Xunit;
+
+// The program's databases are files at fixed paths under Application.StartupPath\db, and
+// ProviderDataNexusNew is one static connection: tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace NEXUS_NEW.Tests
+{
+    /// <summary>
+    /// Fresh databases made from the schemas shipped in src/db (copied to the output db folder),
+    /// at the paths the program opens.
+    /// </summary>
+    public static class TestDb
+    {
+        public static string Dir { get { return Path.Combine(Application.StartupPath, "db"); } }
+
+        /// <summary>
+        /// db\nexus_new_[id].db copied from the blank template db\nexus.sqlite; the plant is opened
+        /// the way the program opens it (Impianto.Inizializza), so impianto.db is ready.
+        /// </summary>
+        public static Impianto NuovoImpianto(int id)
+        {
+            Impianto impianto = new Impianto() { Id = id };
+            string path = Path.Combine(Dir, "nexus_new_" + id + ".db");
+            File.Delete(path);
+            File.Copy(Path.Combine(Dir, "nexus.sqlite"), path);
+            impianto.Inizializza();
+            return impianto;
+        }
+
+        /// <summary>
+        /// db\event_[id].db made from db\event.sql and opened with impianto.InizializzaLog(), so
+        /// impianto.db_evt is ready.
+        /// </summary>
+        public static void NuoviEventi(Impianto impianto)
+        {
+            Crea(Path.Combine(Dir, "event_" + impianto.Id + ".db"), "event.sql");
+            impianto.InizializzaLog();
+        }
+
+        /// <summary>
+        /// db\nexus_new.db (customers and plants) made from db\nexus_new.sql; ProviderDataNexusNew
+        /// is pointed at it.
+        /// </summary>
+        public static void NuovoArchivio()
+        {
+            Crea(Path.Combine(Dir, "nexus_new.db"), "nexus_new.sql");
+            ProviderDataNexusNew.PathDb = null;
+            ProviderDataNexusNew.Refresh();
+        }
+
+        static void Crea(string path, string schema)
+        {
+            File.Delete(path);
+            using (SQLiteConnection c = new SQLiteConnection("Data Source=" + path))
+            {
+                c.Open();
+                using (SQLiteCommand cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = File.ReadAllText(Path.Combine(Dir, schema));
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+    }
+}
