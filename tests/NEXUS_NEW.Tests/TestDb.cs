@@ -1,3 +1,4 @@
+using System;
 using System.Data.SQLite;
 using System.IO;
 using System.Windows.Forms;
@@ -16,7 +17,18 @@ namespace NEXUS_NEW.Tests
     /// </summary>
     public static class TestDb
     {
+        /// <summary>
+        /// The program's db folder, Application.StartupPath\db: under the test host that is the
+        /// host's folder, not the test output, so the shipped files are copied there first.
+        /// </summary>
         public static string Dir { get { return Path.Combine(Application.StartupPath, "db"); } }
+
+        static TestDb()
+        {
+            Directory.CreateDirectory(Dir);
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "db")))
+                File.Copy(file, Path.Combine(Dir, Path.GetFileName(file)), true);
+        }
 
         /// <summary>
         /// db\nexus_new_[id].db copied from the blank template db\nexus.sqlite; the plant is opened
