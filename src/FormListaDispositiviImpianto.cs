@@ -1,9 +1,7 @@
 using AxAcroPDFLib;
 using ComponentFactory.Krypton.Toolkit;
-using M2MqttDotNet.Utility;
 using Newtonsoft.Json;
 using NEXUS_NEW.Interfacce;
-using NEXUS_NEW.Model;
 using NEXUS_NEW.Properties;
 using System;
 using System.Collections.Generic;
@@ -646,7 +644,7 @@ namespace NEXUS_NEW
             }
             else
             {
-                if (ListaDispositivi[indiceditest].Config.stato >= 1 && ListaDispositivi[indiceditest].Config.type_device != (byte)TipoDevice.Alimentatore && ListaDispositivi[indiceditest].Config.type_device != (byte)TipoDevice.Keypad)
+                if (ListaDispositivi[indiceditest].Config.stato >= 1 && ListaDispositivi[indiceditest].Config.type_device != (byte)TypeDevice.Alimentatore_Remoto && ListaDispositivi[indiceditest].Config.type_device != (byte)TypeDevice.Tastiera_Remota)
                 {
                     style2.BackColor = Color.Red;
                     style2.ForeColor = Color.Black;
@@ -1104,7 +1102,7 @@ namespace NEXUS_NEW
 
                     // Video, BIDIRVIDEO and BIDIRAUDIO devices get no request. RxReady stays true
                     // and Indicetest is not advanced, so the next device is sent at once.
-                    if (ListaDispositivi[indicerow].Config.type_device != (byte)TipoDevice.Video && ListaDispositivi[indicerow].Config.type_device != (byte)TipoDevice.BIDIRVIDEO && ListaDispositivi[indicerow].Config.type_device != (byte)TipoDevice.BIDIRAUDIO)
+                    if (ListaDispositivi[indicerow].Config.type_device != (byte)TypeDevice.BV_Interfaccia_Acquisizione_Audio_Video && ListaDispositivi[indicerow].Config.type_device != (byte)TypeDevice.BV_Interfaccia_Acquisizione_Video && ListaDispositivi[indicerow].Config.type_device != (byte)TypeDevice.BV_Interfaccia_Acquisizione_Audio)
                     {
                         // Devices with a node address are queried by node, using funzione 11 with
                         // addressl set to the node. Devices with node address 0 are queried by
@@ -1243,7 +1241,7 @@ namespace NEXUS_NEW
                         {
                             switch (drw.Config.type_device)
                             {
-                                case (byte)TipoDevice.Alimentatore:
+                                case (byte)TypeDevice.Alimentatore_Remoto:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaAlimentatoreRemoto frmInterfacciaAlimentatoreRemotoo = new FormInterfacciaAlimentatoreRemoto();
@@ -1259,7 +1257,7 @@ namespace NEXUS_NEW
                                     }
                                     break;
 
-                                case (byte)TipoDevice.OpticalSirena:
+                                case (byte)TypeDevice.Sensore_DT:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormSensoreAcquisizioneAllarmeRadar frmInterfacciaSirenaAutoalimentata = new FormSensoreAcquisizioneAllarmeRadar();
@@ -1274,7 +1272,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.OpticalSirenaExt:
+                                case (byte)TypeDevice.Sirena_Autoalimentata:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaSirenaAutoalimentata frmInterfacciaSirenaAutoalimentata = new FormInterfacciaSirenaAutoalimentata();
@@ -1289,7 +1287,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.SensorOutput:
+                                case (byte)TypeDevice.Attuatore_ALlarme:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaAttuatoreDIN frmInterfacciaSensorOutput = new FormInterfacciaAttuatoreDIN();
@@ -1304,7 +1302,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.KeyTrasponder:
+                                case (byte)TypeDevice.Chiave_Trasponder:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaChiaveTrasponder frmInterfacciaKeyTrasponder = new FormInterfacciaChiaveTrasponder();
@@ -1319,7 +1317,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.Keypad:
+                                case (byte)TypeDevice.Tastiera_Remota:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaTastieraRemota frmInterfacciaKeypad = new FormInterfacciaTastieraRemota();
@@ -1334,7 +1332,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.AccessControll:
+                                case (byte)TypeDevice.Controllo_Accessi:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaControlloAccessi frmInterfacciaControlloAccessi = new FormInterfacciaControlloAccessi();
@@ -1349,7 +1347,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.SensorBalance:
+                                case (byte)TypeDevice.Sensore_Acquisizione_Allarme_Analogico:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormSensoreAcquisizioneAllarme_e_DT frmInterfacciaSensorePerimetrale = new FormSensoreAcquisizioneAllarme_e_DT();
@@ -1365,7 +1363,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.SensorBalanceDigital:
+                                case (byte)TypeDevice.Sensore_Acquisizione_Allarme_Digitale:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormSensoreAcquisizioneAllarme_e_DT frmInterfacciaSensorePerimetraleDigitale = new FormSensoreAcquisizioneAllarme_e_DT();
@@ -1381,7 +1379,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.DomoticaActions:
+                                case (byte)TypeDevice.Domotica_Automatismi:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaDomoticaAutomatismi frmInterfacciaDomoticaAutomatismi = new FormInterfacciaDomoticaAutomatismi();
@@ -1397,7 +1395,7 @@ namespace NEXUS_NEW
                                     }
                                     break;
 
-                                case (byte)TipoDevice.DomoticaHeating:
+                                case (byte)TypeDevice.Domotica_Clima:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaDomoticaClima frmInterfacciaDomoticaClima = new FormInterfacciaDomoticaClima();
@@ -1412,7 +1410,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.DomoticaAppliances:
+                                case (byte)TypeDevice.Elettrodomestici:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaDomoticaElettrodomestici frmInterfacciaDomoticaElettrodomestici = new FormInterfacciaDomoticaElettrodomestici();
@@ -1427,7 +1425,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.SensoreTemperatura:
+                                case (byte)TypeDevice.Sensore_Temperatura:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaSensoreTemperatura frmInterfacciaSensoreTemperatura = new FormInterfacciaSensoreTemperatura();
@@ -1442,7 +1440,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.SensoreCrepuscolare:
+                                case (byte)TypeDevice.Sensore_Crepuscolare:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaSensoreCrepuscolare frmInterfacciaSensoreCrepuscolare = new FormInterfacciaSensoreCrepuscolare();
@@ -1457,7 +1455,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.Contacts:
+                                case (byte)TypeDevice.Sensore_Pir:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormSensoreAcquisizioneAllarmePir frmInterfacciaSensoreIngresso = new FormSensoreAcquisizioneAllarmePir();
@@ -1472,7 +1470,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.BIDIRTOUCHSCREENLITE:
+                                case (byte)TypeDevice.BV_Tastiera_Touch:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaTouch frmInterfacciaTouch = new FormInterfacciaTouch();
@@ -1487,7 +1485,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.BIDIRVIDEO:
+                                case (byte)TypeDevice.BV_Interfaccia_Acquisizione_Video:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaVideoAudio frmInterfacciaVideoAudio = new FormInterfacciaVideoAudio();
@@ -1507,7 +1505,7 @@ namespace NEXUS_NEW
                                     }
                                     break;
                                 // Video opens even offline, unlike the other types.
-                                case (byte)TipoDevice.Video:
+                                case (byte)TypeDevice.BV_Interfaccia_Acquisizione_Audio_Video:
                                     FormInterfacciaVideo frmInterfacciaVideo = new FormInterfacciaVideo();
                                     frmInterfacciaVideo.MqttEnabled = true;
                                     frmInterfacciaVideo.IdImpianto = IdImpianto;
@@ -1517,7 +1515,7 @@ namespace NEXUS_NEW
                                     frmInterfacciaVideo.ShowDialog();
                                     this.Show();
                                     break;
-                                case (byte)TipoDevice.BIDIRAUDIO:
+                                case (byte)TypeDevice.BV_Interfaccia_Acquisizione_Audio:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaVideoAudio frmInterfacciaVideoAudioBidir = new FormInterfacciaVideoAudio();
@@ -1649,7 +1647,7 @@ namespace NEXUS_NEW
                     DataGridViewCellStyle style2 = new DataGridViewCellStyle();
                     // Unlike Aggiornatest, this alarm rule has no type_device 8 case and excludes
                     // only Alimentatore.
-                    if (ListaDispositivi[indicerow].Config.stato >= 1 && ListaDispositivi[indicerow].Config.type_device != (byte)TipoDevice.Alimentatore)
+                    if (ListaDispositivi[indicerow].Config.stato >= 1 && ListaDispositivi[indicerow].Config.type_device != (byte)TypeDevice.Alimentatore_Remoto)
                     {
                         style2.BackColor = Color.Red;
                         style2.ForeColor = Color.Black;
