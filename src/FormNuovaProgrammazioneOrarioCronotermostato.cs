@@ -1,19 +1,30 @@
-using ComponentFactory.Krypton.Toolkit;
 using System;
-using System.Collections.Generic;
-using System.Windows.Forms;
 
 namespace NEXUS_NEW
 {
-    public partial class FormNuovaProgrammazioneOrarioCronotermostato : KryptonForm
+    /// <summary>
+    /// Nuova programmazione oraria del cronotermostato: a domotic block's schedule plus the
+    /// temperature.
+    /// </summary>
+    public partial class FormNuovaProgrammazioneOrarioCronotermostato : FormNuovaProgrammazioneOrarioIlluminazione
     {
-        public BloccoLorroLia blocco { get; set; }
-        public Impianto impianto { get; set; }
-        public List<ProgrammazioneOraria> ProgEsistenti { get; set; }
-        public ProgrammazioneOraria ProgSelezionata { get; set; }
         public FormNuovaProgrammazioneOrarioCronotermostato()
         {
             InitializeComponent();
+        }
+
+        private void FormNuovaProgrammazioneOrarioCronotermostato_Load(object sender, EventArgs e)
+        {
+            if (ProgSelezionata != null)
+            {
+                nudTemperatura.Value = ProgSelezionata.Temperatura;
+            }
+        }
+
+        protected override void CompletaProgrammazione(ProgrammazioneOraria prog)
+        {
+            base.CompletaProgrammazione(prog);
+            prog.Temperatura = (int)nudTemperatura.Value;
         }
     }
 }

@@ -4,7 +4,16 @@ namespace NEXUS_NEW
     {
         private void InitializeComponent()
         {
-            this.Text = "NEXUS-NEW";
+            this.SuspendLayout();
+            // 
+            // FormNuovaProgrammazioneOrarioScenari
+            // 
+            this.ClientSize = new System.Drawing.Size(434, 190);
+            this.Name = "FormNuovaProgrammazioneOrarioScenari";
+            this.Text = "NEXUS-NEW : Programmazione Oraria Scenario";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
         }
     }
 }
