@@ -1350,7 +1350,7 @@ namespace NEXUS_NEW
                                 case (byte)TipoDevice.SensorBalance:
                                     if (AsynchronousClient.Online)
                                     {
-                                        FormSensoreAcquisizioneAllarme_e_DT frmInterfacciaSensorePerimetrale = new FormSensoreAcquisizioneAllarme_e_DT();
+                                        FormSensoreAcquisizioneAllarmeRadar frmInterfacciaSensorePerimetrale = new FormSensoreAcquisizioneAllarmeRadar();
                                         frmInterfacciaSensorePerimetrale.MqttEnabled = true;
                                         frmInterfacciaSensorePerimetrale.IdImpianto = IdImpianto;
                                         frmInterfacciaSensorePerimetrale.impianto = impianto;
@@ -1366,7 +1366,7 @@ namespace NEXUS_NEW
                                 case (byte)TipoDevice.SensorBalanceDigital:
                                     if (AsynchronousClient.Online)
                                     {
-                                        FormSensoreAcquisizioneAllarme_e_DT frmInterfacciaSensorePerimetraleDigitale = new FormSensoreAcquisizioneAllarme_e_DT();
+                                        FormSensoreAcquisizioneAllarmeRadar frmInterfacciaSensorePerimetraleDigitale = new FormSensoreAcquisizioneAllarmeRadar();
                                         frmInterfacciaSensorePerimetraleDigitale.MqttEnabled = true;
                                         frmInterfacciaSensorePerimetraleDigitale.IdImpianto = IdImpianto;
                                         frmInterfacciaSensorePerimetraleDigitale.impianto = impianto;

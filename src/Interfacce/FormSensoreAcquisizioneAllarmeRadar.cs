@@ -448,7 +448,7 @@ namespace NEXUS_NEW.Interfacce
                 }
 
                 // The serial path sends 0x09 or 0x08 depending on SensoreDigitale. The MQTT path
-                // always sends 0x02.
+                // keeps the device's own type.
                 if (SensoreDigitale)
                 {
                     tx_rx._confPar_in_ram.type_device = 0x09;
@@ -532,9 +532,6 @@ namespace NEXUS_NEW.Interfacce
 
                 }
                 dispositivo.Descrizione = tbxDescrizione.Text;
-                // Process accepts a GETCONF reply only when type_device is 0x02. The value written
-                // here is the one the read-back checks for.
-                dispositivo.Config.type_device = 0x02;
                 dispositivo.Config.stato = 0;
                 UpdateStatoLedManomissione(false);
                 UpdateStatoLedAllarme(false);
@@ -732,14 +729,13 @@ namespace NEXUS_NEW.Interfacce
             {
                 #region GET CONF
                 case FunzioniBUS.GETCONF:
-                    // The reply replaces dispositivo.Config before the type check. A reply with
-                    // another type_device is then dropped, but the replaced Config stays.
-                    dispositivo.Config = ConfigFromDataString(obj.dati);
-                    if (dispositivo.Config.type_device != 0x02)
+                    // A reply with another type_device than the device's own is dropped.
+                    if (ConfigFromDataString(obj.dati).type_device != dispositivo.Config.type_device)
                     {
                         MsgTX = false;
                         return;
                     }
+                    dispositivo.Config = ConfigFromDataString(obj.dati);
 
                     tx_rx._confPar_in_ram = dispositivo.Config;
                     dispositivo.Config = dispositivo.Config;

@@ -1,0 +1,29 @@
+namespace NEXUS_NEW.Interfacce
+{
+    partial class FormInterfacciaVideoAudio
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.ClientSize = new System.Drawing.Size(800, 450);
+            this.Name = "FormInterfacciaVideoAudio";
+            this.Text = "Interfaccia Video Audio";
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}
