@@ -915,7 +915,7 @@ namespace NEXUS_NEW.Interfacce
         /// digits: 1|5|10 starts "RX - 01 05 0A". Fewer than 22 fields throw
         /// IndexOutOfRangeException.
         /// </summary>
-        private string BufferFromDataString(string data)
+        internal static string BufferFromDataString(string data)
         {
             List<byte> msg = new List<byte>();
             string[] s = data.Split('|');
@@ -958,7 +958,7 @@ namespace NEXUS_NEW.Interfacce
         /// IndexOutOfRangeException. A non-numeric field throws FormatException, and one above 255
         /// throws OverflowException. Fields past the 22nd are ignored.
         /// </summary>
-        private Configurazione ConfigFromDataString(string data)
+        internal static Configurazione ConfigFromDataString(string data)
         {
             Configurazione conf = new Configurazione();
             if (data != null)
@@ -994,7 +994,7 @@ namespace NEXUS_NEW.Interfacce
         /// separator yields a 23rd empty element on Split, which ConfigFromDataString never reads.
         /// Example: abilitato 1, nodeAddress 5 start "1|5|".
         /// </summary>
-        private string ConfigToDataString(Configurazione c)
+        internal static string ConfigToDataString(Configurazione c)
         {
             string testo = string.Empty;
             testo = testo + c.abilitato.ToString() + "|";
