@@ -15,7 +15,7 @@ namespace NEXUS_NEW.Interfacce
     /// </summary>
     public partial class FormInterfacciaDomoticaElettrodomestici : KryptonForm, IMqttManager
     {
-        private delegate void UpdateLogDelegate(string Testo, bool Append);
+        private delegate void UpdateLogDelegate(string Testo);
         private delegate void UpdateStatoLedDelegate(bool Valore);
         private delegate void AggiornaDatiDelegate();
 
@@ -43,17 +43,20 @@ namespace NEXUS_NEW.Interfacce
             InitializeComponent();
         }
 
-        public void UpdateLog(string Testo, bool Append)
+        /// <summary>
+        /// Prepends a stamped line, so the newest entry is always on top.
+        /// </summary>
+        public void UpdateLog(string Testo)
         {
             try
             {
                 if (tbxLog.InvokeRequired)
                 {
-                    Invoke(new UpdateLogDelegate(UpdateLog), new object[] { Testo, Append });
+                    Invoke(new UpdateLogDelegate(UpdateLog), new object[] { Testo });
                 }
                 else
                 {
-                    tbxLog.Text = DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + " => " + Testo + (Append ? Environment.NewLine + tbxLog.Text : "");
+                    tbxLog.Text = DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + " => " + Testo + Environment.NewLine + tbxLog.Text;
                     tbxLog.Select(0, 0);
                     tbxLog.Refresh();
                 }
@@ -301,20 +304,20 @@ namespace NEXUS_NEW.Interfacce
                     {
                         dispositivo.Config = conf;
                         AggiornaDati();
-                        UpdateLog(FormInterfacciaDomoticaAutomatismi.BufferFromDataString(mess.dati), true);
+                        UpdateLog(FormInterfacciaDomoticaAutomatismi.BufferFromDataString(mess.dati));
                     }
                     break;
                 case 0x07:
-                    UpdateLog("RX : SETSTA ESEGUITO CORRETTAMENTE", true);
+                    UpdateLog("RX : SETSTA ESEGUITO CORRETTAMENTE");
                     break;
                 case 0x08:
-                    UpdateLog("RX : SETCONF ESEGUITO CORRETTAMENTE", true);
+                    UpdateLog("RX : SETCONF ESEGUITO CORRETTAMENTE");
                     break;
                 // Plain acknowledgements are logged only on a local connection.
                 case 0x00:
                     if (!impianto.RemoteConnection)
                     {
-                        UpdateLog("RX : COMMANDO ESEGUITO CORRETTAMENTE", true);
+                        UpdateLog("RX : COMMANDO ESEGUITO CORRETTAMENTE");
                     }
                     break;
             }

@@ -21,7 +21,7 @@ namespace NEXUS_NEW.Interfacce
         private delegate void AggiornaDatiDelegate(string ip);
         private delegate void UpdateStatoLedDelegate(bool Valore);
 
-        public LibVLC _libVLC;
+        private LibVLC _libVLC;
         public bool MqttEnabled { get; set; }
         public int IdImpianto { get; set; }
         public Impianto impianto { get; set; }
