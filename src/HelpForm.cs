@@ -1,0 +1,12 @@
+using ComponentFactory.Krypton.Toolkit;
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace NEXUS_NEW
+{
+    public partial class HelpForm : KryptonForm
+    {
+        public string Path { get; set; }
+    }
+}
