@@ -659,8 +659,7 @@ namespace NEXUS_NEW
                 }
                 if(formInizializzazione != null)
                 {
-                    formConnessione.Errore = true;
-                    formConnessione.MessaggioErrore = SE.Message;
+                    formInizializzazione.UpdateAttesa(SE.Message);
                     frmAttesa.DatabaseRicevuto = false;
                 }
                 Console.WriteLine(SE.ToString());

@@ -1,35 +1,59 @@
-using ComponentFactory.Krypton.Toolkit;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace NEXUS_NEW
 {
-    public partial class FormPrincipale : KryptonForm
+    partial class FormPrincipale
     {
-        private IContainer components = null;
-
-        public FormPrincipale()
-        {
-            this.InitializeComponent();
-        }
+        private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && this.components != null)
+            if (disposing && (components != null))
             {
-                this.components.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
 
+        #region Windows Form Designer generated code
+
         private void InitializeComponent()
         {
-            base.SuspendLayout();
-            base.ClientSize = new Size(400, 300);
-            base.Name = "FormPrincipale";
+            this.btnArchivioImpianti = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            this.SuspendLayout();
+            // 
+            // btnArchivioImpianti
+            // 
+            this.btnArchivioImpianti.ButtonStyle = ComponentFactory.Krypton.Toolkit.ButtonStyle.Standalone;
+            this.btnArchivioImpianti.Location = new System.Drawing.Point(132, 64);
+            this.btnArchivioImpianti.Name = "btnArchivioImpianti";
+            this.btnArchivioImpianti.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Global;
+            this.btnArchivioImpianti.Size = new System.Drawing.Size(170, 33);
+            this.btnArchivioImpianti.TabIndex = 0;
+            this.btnArchivioImpianti.Text = "Archivio Impianti";
+            this.btnArchivioImpianti.Values.ExtraText = "";
+            this.btnArchivioImpianti.Values.Image = global::NEXUS_NEW.Properties.Resources.search_16;
+            this.btnArchivioImpianti.Values.ImageStates.ImageCheckedNormal = null;
+            this.btnArchivioImpianti.Values.ImageStates.ImageCheckedPressed = null;
+            this.btnArchivioImpianti.Values.ImageStates.ImageCheckedTracking = null;
+            this.btnArchivioImpianti.Values.Text = "Archivio Impianti";
+            this.btnArchivioImpianti.Click += new System.EventHandler(this.btnArchivioImpianti_Click);
+            // 
+            // FormPrincipale
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.White;
+            this.ClientSize = new System.Drawing.Size(435, 161);
+            this.Controls.Add(this.btnArchivioImpianti);
+            this.Name = "FormPrincipale";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "NEXUS";
-            base.ResumeLayout(false);
+            this.Load += new System.EventHandler(this.FormPrincipale_Load);
+            this.ResumeLayout(false);
+
         }
+
+        #endregion
+
+        private ComponentFactory.Krypton.Toolkit.KryptonButton btnArchivioImpianti;
     }
 }

@@ -29,7 +29,7 @@ namespace NEXUS_NEW
             List<string> topics = new List<string>();
             topics.Add("NEXUS");
                // Subscribes to the same "NEXUS" topic the registration is published on.
-               settings =  MqttSettings.Of("203.0.113.10", topics.ToArray());
+               settings =  MqttSettings.Of(Properties.Settings.Default.ServerRegistrazione, topics.ToArray());
         }
 
         public void Process(string json)

@@ -46,5 +46,14 @@ namespace NEXUS_NEW.Properties {
                 this["rs232"] = value;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("203.0.113.10")]
+        public string ServerRegistrazione {
+            get {
+                return ((string)(this["ServerRegistrazione"]));
+            }
+        }
     }
 }
