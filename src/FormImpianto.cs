@@ -145,9 +145,8 @@ namespace NEXUS_NEW
 			tbxSwVersion.Text = this.impianto.SWVersion;
 			tbxHWVersion.Text = this.impianto.HWVersion;
 			tbxDataInstallazione.Value = this.impianto.DataInstallazione;
-			// A stored DataCollaudo below the picker's MinDate, such as the DateTime.MinValue
-			// written by VerificaDatiImpianto, makes the setter throw. The picker then shows the
-			// current time instead.
+			// A stored DataCollaudo below the picker's MinDate, such as DateTime.MinValue, makes
+			// the setter throw. The picker then shows the current time instead.
 			try
 			{
 				tbxDataCollaudo.Value = this.impianto.DataCollaudo;
@@ -187,8 +186,9 @@ namespace NEXUS_NEW
 			// The button caption switches once the first insert succeeds.
 			if (impianto.Id == 0)
 			{
-				if (ProviderDataNexusNew.AddImpianto(impianto) > 0)
+				if ((IdImpianto = ProviderDataNexusNew.AddImpianto(impianto)) > 0)
 				{
+					impianto.Id = IdImpianto;
 					MessageBox.Show("Operazione eseguita !", "Informazione", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					btnsalvaModifiche.Text = "Salva Modifiche";
 				}
@@ -248,8 +248,7 @@ namespace NEXUS_NEW
 			//Verifica dati cliente
 			VerificaDatiCliente();
 			impianto.cliente = cliente;
-			// Every save stores DataCollaudo as DateTime.MinValue whatever the picker shows.
-			impianto.DataCollaudo = DateTime.MinValue;
+			impianto.DataCollaudo = tbxDataCollaudo.Value;
 			return true;
 		}
 
@@ -299,9 +298,10 @@ namespace NEXUS_NEW
 				cliente.Telefono = tbxTelefono.Text;
 				cliente.Email = tbxEmail.Text;
 				cliente.DataInserimento = DateTime.Now;
-				// Each successful check stores the customer through AddCliente and takes its
-				// return value as the Id.
-				cliente.Id = ProviderDataNexusNew.AddCliente(cliente);
+				// A customer with an Id is updated; a new one is stored through AddCliente, which
+				// returns its Id.
+				if (cliente.Id > 0) ProviderDataNexusNew.UpdateCliente(cliente);
+				else cliente.Id = ProviderDataNexusNew.AddCliente(cliente);
 				return true;
 			}
 			catch

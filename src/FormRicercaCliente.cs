@@ -47,7 +47,7 @@ namespace NEXUS_NEW
         private void btnArchivioClienti_Click(object sender, EventArgs e)
         {
             // tornare pagina precedente
-            DialogResult = DialogResult.OK;
+            DialogResult = DialogResult.Cancel;
         }
 
         // evento cambiamento frase ricerca

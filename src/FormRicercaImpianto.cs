@@ -77,6 +77,7 @@ namespace NEXUS_NEW
             if (dr == DialogResult.OK)
             {
                 ListaImpianti = ProviderDataNexusNew.GetListaImpianti();
+                for (int i = 0; i < ListaImpianti.Count; i++) ListaImpianti[i].cliente = ProviderDataNexusNew.GetCLienteById(ListaImpianti[i].IdCliente);
                 impiantoBindingSource.DataSource = ListaImpianti;
                 dgvListaImpianti.DataSource = impiantoBindingSource;
                 dgvListaImpianti.Refresh();
