@@ -807,10 +807,9 @@ namespace NEXUS_NEW
         {
             FormGestioneEventi formGestioneEventi = new FormGestioneEventi();
             formGestioneEventi.impianto = impianto;
-            // Both the event database and the main database are freed before the event history
-            // screen opens. The MQTT client keeps running meanwhile.
+            // The event database is freed before the event history screen opens; the main
+            // database stays open for its device lookups. The MQTT client keeps running meanwhile.
             formGestioneEventi.impianto.FreeDatabaseEventi();
-            formGestioneEventi.impianto.FreeDatabase();
             this.Hide();
             formGestioneEventi.ShowDialog();
             this.Show();

@@ -182,14 +182,14 @@ namespace NEXUS_NEW
             //--------------------------------------------------------------------
             // Offline
             //--------------------------------------------------------------------
-            if (formImpianto.impianto.Inizializzato)
+            if (Impianto.Inizializzato)
             {
                 // The public path frees the main database only if it was initialized. The private
                 // path below frees both databases unconditionally.
-                formImpianto.impianto.Inizializzato = false;
-                formImpianto.impianto.FreeDatabase();
+                Impianto.Inizializzato = false;
+                Impianto.FreeDatabase();
             }
-            formImpianto.impianto.RemoteConnection = true;
+            Impianto.RemoteConnection = true;
 
             Connesso = false;
             lblProgress.ForeColor = Color.Black;
@@ -215,11 +215,11 @@ namespace NEXUS_NEW
             //--------------------------------------------------------------------
             // Offline
             //--------------------------------------------------------------------
-            formImpianto.impianto.Inizializzato = false;
-            formImpianto.impianto.FreeDatabase();
-            formImpianto.impianto.InizializzatoEventi = false;
-            formImpianto.impianto.FreeDatabaseEventi();
-            formImpianto.impianto.RemoteConnection = false;
+            Impianto.Inizializzato = false;
+            Impianto.FreeDatabase();
+            Impianto.InizializzatoEventi = false;
+            Impianto.FreeDatabaseEventi();
+            Impianto.RemoteConnection = false;
 
             Connesso = false;
             lblProgress.ForeColor = Color.Black;

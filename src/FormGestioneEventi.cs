@@ -387,6 +387,7 @@ namespace NEXUS_NEW
                         }
                         catch { }
                     }
+                    UpdateListaEventi(this.ListaEventiCentrale);
 
                     // With no events, the pickers keep their default value and the today cap.
                     if (ListaEventiCentrale.Count > 0)
@@ -594,6 +595,24 @@ namespace NEXUS_NEW
             H.Path = Application.StartupPath + "\\help\\StoricoEventi.pdf";
             H.Show();
             H.TopMost = true;
+        }
+
+        private void btnStampa_Click(object sender, EventArgs e)
+        {
+            Stampa.FormStampaLog frm = new Stampa.FormStampaLog();
+            frm.impianto = impianto;
+            frm.listaEventi = eventoBindingSource.List.Cast<Evento>().ToList();
+            frm.ShowDialog();
+        }
+
+        private void btnEsportaCsv_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog dlg = new SaveFileDialog();
+            dlg.Filter = "File CSV (*.csv)|*.csv";
+            if (dlg.ShowDialog() == DialogResult.OK)
+            {
+                File.WriteAllLines(dlg.FileName, eventoBindingSource.List.Cast<Evento>().Select(x => x.Id + ";" + x.NomeTipoEvento + ";" + x.strDataEvento + ";" + x.OraMinutiEvento + ";" + x.AddressDispositivo + ";" + x.NomeTipoDispositivo + ";" + x.DescrizioneDispositivo + ";" + x.DescrizioneCodice + ";" + x.DescrizioneBlocco));
+            }
         }
 
         protected override void Dispose(bool disposing)
@@ -985,6 +1004,7 @@ namespace NEXUS_NEW
             this.btnStampa.Values.ImageStates.ImageCheckedPressed = null;
             this.btnStampa.Values.ImageStates.ImageCheckedTracking = null;
             this.btnStampa.Values.Text = "Stampa";
+            this.btnStampa.Click += new EventHandler(this.btnStampa_Click);
             // 
             // btnEsportaCsv
             // 
@@ -1002,6 +1022,7 @@ namespace NEXUS_NEW
             this.btnEsportaCsv.Values.ImageStates.ImageCheckedPressed = null;
             this.btnEsportaCsv.Values.ImageStates.ImageCheckedTracking = null;
             this.btnEsportaCsv.Values.Text = "Esporta CSV";
+            this.btnEsportaCsv.Click += new EventHandler(this.btnEsportaCsv_Click);
             // 
             // kryptonButton1
             // 

@@ -35,6 +35,8 @@ namespace NEXUS_NEW
         public void Process(string json)
         {
             System.Console.WriteLine(json);
+            // Only the server's answer counts, not the broker's echo of the message sent here.
+            if (Newtonsoft.Json.JsonConvert.DeserializeObject<MessaggioRegistrazioneCentrale>(json).Source != "SERVER") return;
             MessageBox.Show("Registrazione eseguita !", "Informazione", MessageBoxButtons.OK, MessageBoxIcon.Information);
             this.DialogResult = DialogResult.OK;
         }

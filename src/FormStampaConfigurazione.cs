@@ -239,7 +239,7 @@ namespace NEXUS_NEW
                 r.Tipologia = blk.NomeTipo;
                 r.Descrizione = blk.Descrizione;
                 r.Abilitato = blk.Abilitato.ToString();                
-                r.NrDevicce = impianto.db.GetListaDispositiviBloccoSicurezza(blk.Id).Count().ToString();
+                r.NrDevicce = impianto.db.GetListaDispositiviBloccoDomotico(blk.Id, blk.Tipo).Count().ToString();
                 listaReportBlkDomo.Add(r);
             }
 
@@ -252,7 +252,7 @@ namespace NEXUS_NEW
                 r.TipoDevice = dev.NomeTipoDevice.ToString();
                 r.TipoBus = dev.NomeTipoBus.ToString();
                 r.Descrizione = dev.Descrizione;
-                r.Abilitato = dev.Abilitato.ToString();
+                r.Abilitato = dev.Config.abilitato == 1 ? "SI" : "NO";
                 
                 listaReportDevice.Add(r);
             }

@@ -31,13 +31,13 @@ namespace NEXUS_NEW.Stampa
 
         private void FormStampaListaDispositivi_Load(object sender, EventArgs e)
         {
-            this.reportViewer1.RefreshReport();
-
+            this.listaReportDevice = new List<RigaReportDevice>();
+            LoadReport();
         }
 
         /// <summary>
-        /// Builds the device report. impianto, its cliente, ListaDispositivi and listaReportDevice
-        /// must all be set first, because rows are appended to the existing list. Each Dispositivo
+        /// Builds the device report. impianto, its cliente and ListaDispositivi must be set first;
+        /// Load creates listaReportDevice, to which the rows are appended. Each Dispositivo
         /// becomes one row of text fields.
         /// </summary>
         private void LoadReport()
@@ -51,7 +51,7 @@ namespace NEXUS_NEW.Stampa
             reportViewer1.SetDisplayMode(DisplayMode.PrintLayout);
             reportViewer1.ZoomMode = ZoomMode.FullPage;
             reportViewer1.ProcessingMode = ProcessingMode.Local;
-            reportViewer1.LocalReport.ReportPath = Application.StartupPath + @"\Report\ReportLog.rdlc";
+            reportViewer1.LocalReport.ReportPath = Application.StartupPath + @"\Report\ReportListaDispositivi.rdlc";
 
             int riga = 0;
             foreach (var device in ListaDispositivi)
@@ -62,7 +62,7 @@ namespace NEXUS_NEW.Stampa
                 r.TipoDevice = device.NomeTipoDevice.ToString();
                 r.TipoBus = device.NomeTipoBus.ToString();
                 r.Descrizione = device.Descrizione;
-                r.Abilitato = device.Abilitato.ToString();
+                r.Abilitato = device.Config.abilitato == 1 ? "SI" : "NO";
                 this.listaReportDevice.Add(r);
                 riga++;
             }

@@ -58,6 +58,8 @@ namespace NEXUS_NEW.Stampa
                 RigaReportLog r = new RigaReportLog();
                 r.NrRecord = evento.Id.ToString();
                 r.Tipologia = evento.NomeTipoEvento;
+                r.Indirizzo = evento.AddressDispositivo;
+                r.TipoDispositivo = evento.NomeTipoDispositivo;
                 r.DescrizioneDispositivo = evento.DescrizioneDispositivo;
                 r.DescrizioneCodice = evento.DescrizioneCodice;
                 r.DescrizioneBlocco = evento.DescrizioneBlocco;
