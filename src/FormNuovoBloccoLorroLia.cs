@@ -483,6 +483,7 @@ namespace NEXUS_NEW
             // chronothermostat form. Index 0 shows the warning.
             if (cmbTipologiaBloccoDomo.SelectedIndex > 0 && cmbTipologiaBloccoDomo.SelectedIndex < 7)
             {
+                VerificaBlocco();
                 FormProgrammaOraroIIlluminazione form = new FormProgrammaOraroIIlluminazione();
                 form.impianto = this.impianto;
                 form.blocco = blocco;
@@ -499,6 +500,7 @@ namespace NEXUS_NEW
             }
             else if (cmbTipologiaBloccoDomo.SelectedIndex == 7)
             {
+                VerificaBlocco();
                 FormProgrammaOrarioCronotermostato form = new FormProgrammaOrarioCronotermostato();
                 form.impianto = this.impianto;
                 form.blocco = blocco;

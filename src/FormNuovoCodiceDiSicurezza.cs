@@ -47,7 +47,7 @@ namespace NEXUS_NEW
         /// <summary>
         /// Fills the form from Codice and the database, and expects Codice and impianto to be set
         /// as in Load. The terminal loop, the block grids and the flags are filled before the PIN
-        /// boxes.
+        /// boxes; the general flag comes last.
         /// </summary>
         private void CaricaDatiCodice()
         {
@@ -387,10 +387,6 @@ namespace NEXUS_NEW
             // Shows only whether any RFID key is linked. Saving never reads this box back.
             chkChiaveAssociata.Checked = (Codice.ListaChiaviRFIDAssociate.Count > 0);
             chkCodiceAutomatico.Checked = Codice.CodiceAutomatico;
-            // Assigning Checked raises chkGenerale_CheckedChanged only when the value differs from
-            // the current one. For a general code, that runs the associate-all handler while the
-            // form is still loading.
-            chkGenerale.Checked = Codice.IsGenerale;
             chkCodiceScenario.Checked = Codice.CodiceScenario;
             tbxDescrizione.Text = Codice.Descrizione;
             chkApp.Checked = Codice.CodiceApp;
@@ -437,6 +433,10 @@ namespace NEXUS_NEW
                     tbxCod_4_digit.Text = "0";
                     break;
             }
+            // Assigning Checked raises chkGenerale_CheckedChanged only when the value differs from
+            // the current one. For a general code, that runs the associate-all handler, which
+            // saves the code from the boxes, so it comes after every box is filled.
+            chkGenerale.Checked = Codice.IsGenerale;
         }
 
         /// <summary>
@@ -687,15 +687,14 @@ namespace NEXUS_NEW
             {
                 if (datiOk)
                 {
-                    // This branch copies neither CodiceScenario nor CodiceApp from their check
-                    // boxes. They reach AddCodiceAccesso with whatever values Codice already
-                    // carries.
                     Codice.IdImpianto = IdImpianto;
                     Codice.Descrizione = tbxDescrizione.Text;
                     Codice.Abilitato = chkAbilitato.Checked;
                     Codice.CodicePin = GeneraCodice();
                     Codice.IsGenerale = chkGenerale.Checked;
                     Codice.CodiceAutomatico = chkCodiceAutomatico.Checked;
+                    Codice.CodiceScenario = chkCodiceScenario.Checked;
+                    Codice.CodiceApp = chkApp.Checked;
                     // The Id returned here is used for the terminal links below and for the final
                     // Id check that decides whether the form closes.
                     Codice.Id = impianto.db.AddCodiceAccesso(Codice);

@@ -285,6 +285,7 @@ namespace NEXUS_NEW
 
         private void btnProgOraria_Click(object sender, EventArgs e)
         {
+            VerificaScenario();
             FormProgrammaOrarioScenari frm = new FormProgrammaOrarioScenari();
             frm.impianto = impianto;
             frm.scenario = scenario;

@@ -33,7 +33,7 @@ namespace NEXUS_NEW
         {
             // Slots are sorted by Giorno and then Funzione; scenario and impianto must be set
             // before the form loads.
-            ListaProgrammaOrario = impianto.db.GetListaProgrammazioneOrariaDispositivo(scenario.id).OrderBy(x => x.Giorno).ThenBy(y => y.Funzione).ToList();
+            ListaProgrammaOrario = impianto.db.GetListaProgrammazioneOrariaScenario(scenario.id).OrderBy(x => x.Giorno).ThenBy(y => y.Funzione).ToList();
             programmazioneOrariaBindingSource.DataSource = ListaProgrammaOrario;
             dgvListaProgrammazioneOraria.DataSource = programmazioneOrariaBindingSource;
             dgvListaProgrammazioneOraria.Refresh();
@@ -109,7 +109,7 @@ namespace NEXUS_NEW
                         dgvListaProgrammazioneOraria.DataSource = programmazioneOrariaBindingSource;
                         dgvListaProgrammazioneOraria.Refresh();
 
-                        ListaProgrammaOrario = impianto.db.GetListaProgrammazioneOrariaDispositivo(scenario.id).OrderBy(x => x.Giorno).ThenBy(y => y.Funzione).ToList();
+                        ListaProgrammaOrario = impianto.db.GetListaProgrammazioneOrariaScenario(scenario.id).OrderBy(x => x.Giorno).ThenBy(y => y.Funzione).ToList();
                         programmazioneOrariaBindingSource.DataSource = ListaProgrammaOrario;
                         dgvListaProgrammazioneOraria.DataSource = programmazioneOrariaBindingSource;
                         dgvListaProgrammazioneOraria.Refresh();
@@ -127,7 +127,7 @@ namespace NEXUS_NEW
                     programmazioneOrariaBindingSource.DataSource = ListaProgrammaOrario;
                     dgvListaProgrammazioneOraria.DataSource = programmazioneOrariaBindingSource;
                     dgvListaProgrammazioneOraria.Refresh();
-                    ListaProgrammaOrario = impianto.db.GetListaProgrammazioneOrariaDispositivo(scenario.id).OrderBy(x => x.Giorno).ThenBy(y => y.Funzione).ToList();
+                    ListaProgrammaOrario = impianto.db.GetListaProgrammazioneOrariaScenario(scenario.id).OrderBy(x => x.Giorno).ThenBy(y => y.Funzione).ToList();
                     programmazioneOrariaBindingSource.DataSource = ListaProgrammaOrario;
                     dgvListaProgrammazioneOraria.DataSource = programmazioneOrariaBindingSource;
                     dgvListaProgrammazioneOraria.Refresh();

@@ -61,21 +61,21 @@ namespace NEXUS_NEW
                         // CheckedChanged handlers, and they read this box. A stored flag whose
                         // number ends up empty here shows the validation message during load and
                         // is cleared.
-                        tbxCom1.Text = Terminale.NumTel.Replace("+39 ", "");
+                        tbxCom1.Text = Terminale.NumTel.Replace("+39", "");
                         chkAbilitaCom1.Checked = Terminale.Abilitato;
                         chkOnOffCom1.Checked = Terminale.OnOff;
                         chkAllarmeCom1.Checked = Terminale.Allarme;
                         break;
 
                     case 1:
-                        tbxCom2.Text = Terminale.NumTel.Replace("+39 ", "");
+                        tbxCom2.Text = Terminale.NumTel.Replace("+39", "");
                         chkAbilitaCom2.Checked = Terminale.Abilitato;
                         chkOnOffCom2.Checked = Terminale.OnOff;
                         chkAllarmeCom2.Checked = Terminale.Allarme;
                         break;
 
                     case 2:
-                        tbxCom3.Text = Terminale.NumTel.Replace("+39 ", "");
+                        tbxCom3.Text = Terminale.NumTel.Replace("+39", "");
                         chkAbilitaCom3.Checked = Terminale.Abilitato;
                         chkOnOffCom3.Checked = Terminale.OnOff;
                         chkAllarmeCom3.Checked = Terminale.Allarme;
@@ -84,68 +84,68 @@ namespace NEXUS_NEW
                     // Optional and credit entries have only the enable flag. OnOff and Allarme are
                     // neither shown nor saved for them.
                     case 3:
-                        tbxOpz1.Text = Terminale.NumTel.Replace("+39 ", "");
+                        tbxOpz1.Text = Terminale.NumTel.Replace("+39", "");
                         chkAbilitaOpz1.Checked = Terminale.Abilitato;
                         break;
 
                     case 4:
-                        tbxOpz2.Text = Terminale.NumTel.Replace("+39 ", "");
+                        tbxOpz2.Text = Terminale.NumTel.Replace("+39", "");
                         chkAbilitaOpz2.Checked = Terminale.Abilitato;
                         break;
 
                     case 5:
-                        tbxOpz3.Text = Terminale.NumTel.Replace("+39 ", "");
+                        tbxOpz3.Text = Terminale.NumTel.Replace("+39", "");
                         chkAbilitaOpz3.Checked = Terminale.Abilitato;
                         break;
 
                     case 6:
-                        tbxOpz4.Text = Terminale.NumTel.Replace("+39 ", "");
+                        tbxOpz4.Text = Terminale.NumTel.Replace("+39", "");
                         chkAbilitaOpz4.Checked = Terminale.Abilitato;
                         break;
 
                     case 7:
-                        tbxOpz5.Text = Terminale.NumTel.Replace("+39 ", "");
+                        tbxOpz5.Text = Terminale.NumTel.Replace("+39", "");
                         chkAbilitaOpz5.Checked = Terminale.Abilitato;
                         break;
 
                     case 8:
-                        tbxOpz6.Text = Terminale.NumTel.Replace("+39 ", "");
+                        tbxOpz6.Text = Terminale.NumTel.Replace("+39", "");
                         chkAbilitaOpz6.Checked = Terminale.Abilitato;
                         break;
 
                     case 9:
-                        tbxOpz7.Text = Terminale.NumTel.Replace("+39 ", "");
+                        tbxOpz7.Text = Terminale.NumTel.Replace("+39", "");
                         chkAbilitaOpz7.Checked = Terminale.Abilitato;
                         break;
 
                     case 10:
-                        tbxOpz8.Text = Terminale.NumTel.Replace("+39 ", "");
+                        tbxOpz8.Text = Terminale.NumTel.Replace("+39", "");
                         chkAbilitaOpz8.Checked = Terminale.Abilitato;
                         break;
 
                     case 11:
-                        tbxOpz9.Text = Terminale.NumTel.Replace("+39 ", "");
+                        tbxOpz9.Text = Terminale.NumTel.Replace("+39", "");
                         chkAbilitaOpz9.Checked = Terminale.Abilitato;
                         break;
 
 
                     case 12:
-                        tbxOpz10.Text = Terminale.NumTel.Replace("+39 ", "");
+                        tbxOpz10.Text = Terminale.NumTel.Replace("+39", "");
                         chkAbilitaOpz10.Checked = Terminale.Abilitato;
                         break;
 
                     case 13:
-                        tbxOpz11.Text = Terminale.NumTel.Replace("+39 ", "");
+                        tbxOpz11.Text = Terminale.NumTel.Replace("+39", "");
                         chkAbilitaOpz11.Checked = Terminale.Abilitato;
                         break;
 
                     case 14:
-                        tbxOpz12.Text = Terminale.NumTel.Replace("+39 ", "");
+                        tbxOpz12.Text = Terminale.NumTel.Replace("+39", "");
                         chkAbilitaOpz12.Checked = Terminale.Abilitato;
                         break;
 
                     case 15:
-                        tbxCredito.Text = Terminale.NumTel.Replace("+39 ", "");
+                        tbxCredito.Text = Terminale.NumTel.Replace("+39", "");
                         chkAbilitaCredito.Checked = Terminale.Abilitato;
                         break;
                 }

@@ -5,7 +5,7 @@ namespace NEXUS_NEW
     public class BloccoLorroLia
     {
         /// <summary>
-        /// Tipo defaults to 1, so a new block reports "Tecnologico" until Tipo is set.
+        /// Tipo defaults to 1, the security type, so a new block reports no name until Tipo is set.
         /// </summary>
         public BloccoLorroLia() { Tipo = 1; }
         public int Id { get; set; }
@@ -19,8 +19,8 @@ namespace NEXUS_NEW
         public int Tipo { get; set; }
 
         /// <summary>
-        /// Maps Tipo 1 to 7 to its display name. Any other value, including 0, yields an empty
-        /// string.
+        /// Maps Tipo 2 to 8 (combo index + 1; 1 is the security type) to its display name. Any
+        /// other value yields an empty string.
         /// </summary>
         public string NomeTipo
         {
@@ -28,7 +28,7 @@ namespace NEXUS_NEW
             {
                 string strTipo = string.Empty;
 
-                switch (Tipo)
+                switch (Tipo - 1)
                 {
                     case 1:
                         strTipo = "Tecnologico";
