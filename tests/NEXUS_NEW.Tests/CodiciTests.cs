@@ -1,0 +1,71 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace NEXUS_NEW.Tests
+{
+    public class CodiciTests
+    {
+        [Fact]
+        public void CodiceGeneraleModificatoMantieneIlSuoPin()
+        {
+            Impianto impianto = TestDb.NuovoImpianto(904);
+            impianto.db.ExecuteNoQuery("insert into tbl_blocchi_sicurezza (descrizione, abilitato) values ('PORTE', 1);");
+            int id = impianto.db.AddCodiceAccesso(new CodiciDiAccesso { CodicePin = "4321", Descrizione = "PORTA", Abilitato = true, IsGenerale = true });
+            using (Moduli.Ogni<Form>(Moduli.ChiudiMessaggio))
+            using (FormNuovoCodiceDiSicurezza f = new FormNuovoCodiceDiSicurezza { impianto = impianto, Codice = impianto.db.GetCodiceDiAccessoById(id) })
+            {
+                Moduli.Invoca(f, "FormNuovoCodiceDiSicurezza_Load");
+            }
+            Assert.Equal("4321", impianto.db.GetCodiceDiAccessoById(id).CodicePin);
+        }
+
+        [Fact]
+        public void NuovoCodiceScenarioMantieneIlFlagScenario()
+        {
+            Impianto impianto = TestDb.NuovoImpianto(905);
+            using (Moduli.Ogni<Form>(Moduli.ChiudiMessaggio))
+            using (FormNuovoCodiceDiSicurezza f = new FormNuovoCodiceDiSicurezza { impianto = impianto })
+            {
+                Moduli.Invoca(f, "FormNuovoCodiceDiSicurezza_Load");
+                for (int i = 1; i <= 4; i++)
+                    Moduli.Campo<Control>(f, "tbxCod_" + i + "_digit").Text = (i + 4).ToString();
+                Moduli.Campo<CheckBox>(f, "chkCodiceScenario").Checked = true;
+                Moduli.Invoca(f, "btnConferma_Click");
+            }
+            Assert.True(impianto.db.GetCodiceDiAccessoByCode("5678").CodiceScenario);
+        }
+
+        [Fact]
+        public void ProgrammaOrarioDelloScenarioElencaSoloLeSueRighe()
+        {
+            Impianto impianto = TestDb.NuovoImpianto(906);
+            Scenario scenario = new Scenario { nome = "NOTTE" };
+            scenario.id = impianto.db.AddScenario(scenario);
+            // The scenario's own row (h_off = m_off = its id) and a device row under the same id.
+            impianto.db.ExecuteNoQuery(string.Format("insert into tbl_programmazione_oraria_clima (id_dispositivo, h_off, m_off) values ({0}, {0}, {0}), ({0}, 20, 0);", scenario.id));
+            using (FormProgrammaOrarioScenari f = new FormProgrammaOrarioScenari { impianto = impianto, scenario = scenario })
+            {
+                Moduli.Invoca(f, "FormProgrammaOrarioCronotermostato_Load");
+                Assert.Single(f.ListaProgrammaOrario);
+            }
+        }
+
+        [Fact]
+        public void NumeroTelefonicoSalvatoSiRicaricaComeScritto()
+        {
+            Impianto impianto = TestDb.NuovoImpianto(907);
+            using (Moduli.Ogni<Form>(Moduli.ChiudiMessaggio))
+            using (FormTerminaliTelefonici f = new FormTerminaliTelefonici { impianto = impianto })
+            {
+                Moduli.Invoca(f, "FormTerminaliTelefonici_Load");
+                Moduli.Campo<Control>(f, "tbxCom1").Text = "3331234567";
+                Moduli.Invoca(f, "btnConferma_Click");
+            }
+            using (FormTerminaliTelefonici f = new FormTerminaliTelefonici { impianto = impianto })
+            {
+                Moduli.Invoca(f, "FormTerminaliTelefonici_Load");
+                Assert.Equal("3331234567", Moduli.Campo<Control>(f, "tbxCom1").Text);
+            }
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace NEXUS_NEW.Tests
+{
+    public class ConfigurazioneTests
+    {
+        [Fact]
+        public void StoricoEventiElencaGliEventiELasciaApertoIlDbImpianto()
+        {
+            Impianto impianto = TestDb.NuovoImpianto(902);
+            TestDb.NuoviEventi(impianto);
+            impianto.db_evt.ExecuteNoQuery("insert into tbl_eventi (data_evento, ora_evento, minuti_evento, id_dispositivo) values ('05.03.2021', 10, 30, 1), ('06.03.2021', 11, 0, 1);");
+            int elencati = -1;
+            using (Moduli.Ogni<FormGestioneEventi>(x => { elencati = Moduli.Campo<BindingSource>(x, "eventoBindingSource").Count; Moduli.Invoca(x, "btnIndietro_Click"); }))
+            using (FormConfigurazione f = new FormConfigurazione { impianto = impianto })
+            {
+                Moduli.Invoca(f, "btnStoricoEventi_Click");
+            }
+            Assert.Equal(2, elencati);
+            Assert.NotEmpty(impianto.db.GetListaTerminaliTelefoniciImpianto());
+        }
+
+        [Fact]
+        public void StampaConfigurazioneContaIDispositiviDelBloccoDomoticoEStampaAbilitato()
+        {
+            Impianto impianto = TestDb.NuovoImpianto(903);
+            impianto.cliente = new Cliente();
+            impianto.db.ExecuteNoQuery("insert into tbl_configurazione (id, abilitato, type_bus) values (201, 1, 4); insert into tbl_dispositivi (id, id_configurazione, descrizione) values (201, 201, 'LUCE');" +
+                " insert into tbl_blocchi_lorrolia (id, descrizione, abilitato, tipologia) values (201, 'LUCI', 1, 2); insert into tbl_dispositivo_2_blocco (id_dispositivo, id_blocco, tipo_blocco) values (201, 201, 2);");
+            using (FormStampaConfigurazione f = new FormStampaConfigurazione { impianto = impianto, ListaDispositivi = impianto.db.GetListaDispositiviImpianto(0),
+                ListaBlocchiSicurezza = new List<BloccoSicurezza>(), ListaBlocchiLorroLia = impianto.db.GetListaBlocchiLorroLiaImpianto(0), ListaCodici = new List<CodiciDiAccesso>() })
+            {
+                Moduli.Invoca(f, "FormStampaConfigurazione_Load");
+                Assert.Equal("1", f.listaReportBlkDomo.Single(x => x.Id == "201").NrDevicce);
+                Assert.Equal("SI", f.listaReportDevice.Single(x => x.Id == "201").Abilitato);
+            }
+        }
+    }
+}
