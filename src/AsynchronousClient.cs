@@ -6,6 +6,7 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Text;
 using System.Windows.Forms;
+using NEXUS_NEW.Comunicazione;
 
 namespace NEXUS_NEW
 {
@@ -659,8 +660,7 @@ namespace NEXUS_NEW
                 }
                 if(formInizializzazione != null)
                 {
-                    formConnessione.Errore = true;
-                    formConnessione.MessaggioErrore = SE.Message;
+                    formInizializzazione.UpdateAttesa(SE.Message);
                     frmAttesa.DatabaseRicevuto = false;
                 }
                 Console.WriteLine(SE.ToString());
