@@ -1,5 +1,4 @@
 using NEXUS_NEW.Database;
-using NX.Engine.PersonalizeClassi;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -47,7 +46,7 @@ namespace NEXUS_NEW
         private void btnArchivioClienti_Click(object sender, EventArgs e)
         {
             // tornare pagina precedente
-            DialogResult = DialogResult.OK;
+            DialogResult = DialogResult.Cancel;
         }
 
         // evento cambiamento frase ricerca

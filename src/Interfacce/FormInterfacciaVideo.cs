@@ -19,7 +19,6 @@ using System.Net.Sockets;
 using System.Net.NetworkInformation;
 using Renci.SshNet;
 using Newtonsoft.Json;
-using MQTTManagement;
 using NEXUS_NEW.Database;
 using NEXUS_NEW.BoshCamera;
 using Bulb;
@@ -126,8 +125,8 @@ namespace NEXUS_NEW.Interfacce
                 {
                     try
                     {
-                        tbxMacAddress.Text = val.ToString();
-                        tbxMacAddress.Refresh();
+                        tbxIndirizzoIp.Text = val.ToString();
+                        tbxIndirizzoIp.Refresh();
                     }
                     catch { }
                 }
@@ -229,7 +228,7 @@ namespace NEXUS_NEW.Interfacce
                     cmbModelloCamera.SelectedIndex = 4;
                     tbxRtsp.Text = dispositivo.Channel;
                 }
-                string strUrl = "rtsp://" + tbxUsername.Text + ":" + tbxPassword.Text + "@" + dispositivo.IpAddresss + ":554/" + dispositivo.Channel;
+                string strUrl = "rtsp://" + tbxUsername.Text + ":" + tbxPassword.Text + "@" + dispositivo.IpAddresss + ":554/" + dispositivo.Channel.TrimStart('/');
 
                 mqtt = new Client();
                 List<string> topic = new List<string>();
@@ -251,6 +250,7 @@ namespace NEXUS_NEW.Interfacce
                 // Keep settings assigned before this call: the form is passed in as IMqttManager,
                 // and Settings returns that field.
                 mqtt.Initialize(this, string.Empty);
+                mqtt.Start();
                 try
                 {
                     MessaggioCamera msg = new MessaggioCamera();
@@ -470,7 +470,7 @@ namespace NEXUS_NEW.Interfacce
                         dispositivo_appoggio.Username = tbxUsername.Text;
                         dispositivo_appoggio.Password = tbxPassword.Text;
                         conf.type_bus = 0xff;                        
-                        conf.type_device = 33;
+                        conf.type_device = 34;
                         dispositivo_appoggio.Config = conf;
                         dispositivo_appoggio.Config.nodeAddress = 0;
                         dispositivo_appoggio.Config.ipaddress = dispositivo_appoggio.IpAddresss;
@@ -519,7 +519,7 @@ namespace NEXUS_NEW.Interfacce
                     }
                      // The stream restarts with the saved credentials and path. This uses the
                      // _libVLC created in Load; if playback fails, only the console shows it.
-                     strUrl = "rtsp://" + tbxUsername.Text + ":" + tbxPassword.Text + "@" + dispositivo.IpAddresss + ":554/"+ dispositivo.Channel;
+                     strUrl = "rtsp://" + tbxUsername.Text + ":" + tbxPassword.Text + "@" + dispositivo.IpAddresss + ":554/"+ dispositivo.Channel.TrimStart('/');
 
                     try
                     {
@@ -674,7 +674,7 @@ namespace NEXUS_NEW.Interfacce
             conf.led_red_blynk = Convert.ToByte(strConfig[19]);
             conf.faddressh = Convert.ToByte(strConfig[20]);
             conf.faddressl = Convert.ToByte(strConfig[21]);
-            if (conf.type_device == 35)
+            if (conf.type_device == 34)
             {
                 conf.ipaddress = (int.Parse(strConfig[22]).ToString()) + "." +
                                 (int.Parse(strConfig[23]).ToString()) + "." +
