@@ -14,7 +14,7 @@ namespace NEXUS_NEW.Tests
             using (Moduli.Ogni<Form>(Moduli.ChiudiMessaggio))
             using (FormNuovoCodiceDiSicurezza f = new FormNuovoCodiceDiSicurezza { impianto = impianto, Codice = impianto.db.GetCodiceDiAccessoById(id) })
             {
-                Moduli.Invoca(f, "FormNuovoCodiceDiSicurezza_Load");
+                f.Show();
             }
             Assert.Equal("4321", impianto.db.GetCodiceDiAccessoById(id).CodicePin);
         }
