@@ -1105,11 +1105,8 @@ namespace NEXUS_NEW
                 Codice.Descrizione = tbxDescrizione.Text;
                 Codice.Abilitato = chkAbilitato.Checked;
                 Codice.CodicePin = GeneraCodice();
-                // On every save through this method, IsGenerale and CodiceAutomatico are stored as
-                // false, whatever their check boxes show. btnConferma writes the check box values
-                // later.
-                Codice.IsGenerale = false;
-                Codice.CodiceAutomatico = false;
+                Codice.IsGenerale = chkGenerale.Checked;
+                Codice.CodiceAutomatico = chkCodiceAutomatico.Checked;
                 Codice.Id = impianto.db.AddCodiceAccesso(Codice);
             }
             else
@@ -1118,8 +1115,8 @@ namespace NEXUS_NEW
                 Codice.Descrizione = tbxDescrizione.Text;
                 Codice.Abilitato = chkAbilitato.Checked;
                 Codice.CodicePin = GeneraCodice();
-                Codice.IsGenerale = false;
-                Codice.CodiceAutomatico = false;
+                Codice.IsGenerale = chkGenerale.Checked;
+                Codice.CodiceAutomatico = chkCodiceAutomatico.Checked;
                 impianto.db.UpdateCodiceAccesso(Codice);
             }
         }

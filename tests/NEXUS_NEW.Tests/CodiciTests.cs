@@ -16,7 +16,9 @@ namespace NEXUS_NEW.Tests
             {
                 f.Show();
             }
-            Assert.Equal("4321", impianto.db.GetCodiceDiAccessoById(id).CodicePin);
+            CodiciDiAccesso salvato = impianto.db.GetCodiceDiAccessoById(id);
+            Assert.Equal("4321", salvato.CodicePin);
+            Assert.True(salvato.IsGenerale);
         }
 
         [Fact]
