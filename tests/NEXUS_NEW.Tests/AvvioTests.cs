@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using NEXUS_NEW.Database;
 using Xunit;
@@ -78,6 +79,28 @@ namespace NEXUS_NEW.Tests
                 Gestore(f, "FormImpostazioniRete_Load");
                 Assert.Equal(new[] { "10.0.0.7", "10.0.0.1" }, new[] { Controllo<TextBox>(f, "tbxIpAddress").Text, Controllo<TextBox>(f, "tbxGateway").Text });
             }
+        }
+
+        [Fact]
+        public void InizializzazioneScaricaIlDatabaseDellaCentrale()
+        {
+            // Against the panel stand-in (stubs/panel) listening on 127.0.0.1, as README starts it.
+            Assert.True(NEXUS_NEW.Server.TCPUtility.PingHost("127.0.0.1", 9999), "stubs/panel non in ascolto su 127.0.0.1");
+            Impianto impianto = TestDb.NuovoImpianto(9102);
+            impianto.RemoteConnection = true;
+            impianto.strIpPubblicAddress = impianto.strIpInternalAddress = "127.0.0.1";
+            impianto.CodiceMaster = "AVVIO9102";
+            using (FormInizializzazione f = new FormInizializzazione { impianto = impianto, IdImpianto = impianto.Id })
+            {
+                f.Show();
+                for (int i = 0; i < 200 && !AsynchronousClient.frmAttesa.DatabaseRicevuto; i++) { Application.DoEvents(); Thread.Sleep(50); }
+                Application.DoEvents();
+                Assert.True(Controllo<Control>(f, "btnScansione").Enabled);
+            }
+            AsynchronousClient.ClientClose();
+            AsynchronousClient.Online = false;
+            impianto.Inizializza();
+            Assert.NotEmpty(impianto.db.GetListaDispositiviImpianto(impianto.Id));
         }
     }
 }
