@@ -47,11 +47,12 @@ namespace NEXUS_NEW
         }
 
         /// <summary>
-        /// Called when the download has ended: the devices can be scanned.
+        /// Called when the download has ended: the downloaded database, closed by the download, is
+        /// opened and the devices can be scanned.
         /// </summary>
         public void CloseWindow()
         {
-            Invoke((MethodInvoker)delegate { btnScansione.Enabled = true; });
+            Invoke((MethodInvoker)delegate { impianto.Inizializza(); btnScansione.Enabled = true; });
         }
 
         private void FormInizializzazione_Load(object sender, EventArgs e)
@@ -70,8 +71,6 @@ namespace NEXUS_NEW
 
         private void btnScansione_Click(object sender, EventArgs e)
         {
-            // The download closed the plant database and replaced its file.
-            impianto.Inizializza();
             FormListaDispositiviImpianto formListaDispositiviImpianto = new FormListaDispositiviImpianto();
             formListaDispositiviImpianto.IdImpianto = IdImpianto;
             formListaDispositiviImpianto.impianto = impianto;
@@ -95,17 +94,15 @@ namespace NEXUS_NEW
         private void btnInvia_Click(object sender, EventArgs e)
         {
             // FormAttesa uploads the database file, sends the initialisation message and, with
-            // inizializzazione set, closes with OK on TASK_FINISH. The file is closed first.
+            // inizializzazione set, closes with OK on TASK_FINISH. The file is closed meanwhile.
             impianto.db.CloseConnection();
-            impianto.Inizializzato = false;
             FormAttesa attesa = AsynchronousClient.frmAttesa;
             attesa.pathDb = impianto.PathDb;
             attesa.impianto = impianto;
             attesa.inizializzazione = this;
-            if (attesa.ShowDialog() == DialogResult.OK)
-            {
-                base.DialogResult = DialogResult.OK;
-            }
+            attesa.ShowDialog();
+            impianto.Inizializza();
+            base.DialogResult = attesa.DialogResult;
         }
     }
 }

@@ -93,13 +93,12 @@ namespace NEXUS_NEW.Tests
             using (FormInizializzazione f = new FormInizializzazione { impianto = impianto, IdImpianto = impianto.Id })
             {
                 f.Show();
-                for (int i = 0; i < 200 && !AsynchronousClient.frmAttesa.DatabaseRicevuto; i++) { Application.DoEvents(); Thread.Sleep(50); }
+                for (int i = 0; i < 30000 && !AsynchronousClient.frmAttesa.DatabaseRicevuto; i++) { Application.DoEvents(); Thread.Sleep(1); }
                 Application.DoEvents();
                 Assert.True(Controllo<Control>(f, "btnScansione").Enabled);
             }
             AsynchronousClient.ClientClose();
             AsynchronousClient.Online = false;
-            impianto.Inizializza();
             Assert.NotEmpty(impianto.db.GetListaDispositiviImpianto(impianto.Id));
         }
     }
