@@ -32,7 +32,7 @@ namespace NEXUS_NEW
 
         private void FormUpgrade_Load(object sender, EventArgs e)
         {
-            groupBox1.Enabled = btnSfoglia.Enabled = !Reboot;
+            groupBox1.Visible = btnSfoglia.Visible = !Reboot;
             Text = Reboot ? "Riavvio Centrale" : "Aggiornamento Centrale";
         }
 
