@@ -161,14 +161,13 @@ namespace NEXUS_NEW.Interfacce
             }
             mqtt.Initialize(this, string.Empty);
             mqtt.Start();
-            MessaggioCamera msg = new MessaggioCamera();
-            msg.MSG = "CMD_CAMERA";
+            MessaggioBus msg = new MessaggioBus();
+            msg.MSG = "CMD_DEVICE";
             msg.Len = 0;
             msg.funzione = 0x0B;
             msg.addressh = 0;
             msg.addressl = dispositivo.Config.nodeAddress;
             msg.NodeAddress = dispositivo.Config.nodeAddress;
-            msg.MacAddress = dispositivo.MacAddresss;
             msg.dati = string.Empty;
             msg.Source = "TOOL";
             msg.Destination = "CENTRALE";
