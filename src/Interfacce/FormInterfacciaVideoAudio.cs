@@ -11,9 +11,9 @@ using System.Windows.Forms;
 namespace NEXUS_NEW.Interfacce
 {
     /// <summary>
-    /// Screen for an audio (0x20) or audio/video (0x22) acquisition interface, over MQTT only:
-    /// impianto, IdImpianto and dispositivo with its Config must be set before the form loads. The
-    /// device keeps its own type; the video variant shows its stream. The 22 configuration fields
+    /// Screen for an audio or video acquisition interface, over MQTT only: impianto, IdImpianto
+    /// and dispositivo with its Config must be set before the form loads. The device keeps its
+    /// own type; any type but the audio one shows its stream. The 22 configuration fields
     /// are read and written by FormInterfacciaDomoticaAutomatismi's helpers.
     /// </summary>
     public partial class FormInterfacciaVideoAudio : KryptonForm, IMqttManager
@@ -104,11 +104,11 @@ namespace NEXUS_NEW.Interfacce
         }
 
         /// <summary>
-        /// The stream is shown only for the audio/video variant.
+        /// The stream is not shown for the audio interface.
         /// </summary>
         private void AvviaVideo()
         {
-            if (dispositivo.Config.type_device != TypeDevice.BV_Interfaccia_Acquisizione_Audio_Video) return;
+            if (dispositivo.Config.type_device == TypeDevice.BV_Interfaccia_Acquisizione_Audio) return;
             try
             {
                 if (_libVLC == null)
@@ -127,8 +127,8 @@ namespace NEXUS_NEW.Interfacce
         private void FormInterfacciaVideoAudio_Load(object sender, EventArgs e)
         {
             UpdateStatoLedConnesso(false);
-            bool video = dispositivo.Config.type_device == TypeDevice.BV_Interfaccia_Acquisizione_Audio_Video;
-            label1.Text = video ? "Interfaccia Audio/Video" : "Interfaccia Audio";
+            bool video = dispositivo.Config.type_device != TypeDevice.BV_Interfaccia_Acquisizione_Audio;
+            label1.Text = video ? "Interfaccia Video" : "Interfaccia Audio";
             videoView.Visible = video;
             tbxDescrizione.Text = dispositivo.Descrizione;
             tbxNota.Text = dispositivo.Nota;
