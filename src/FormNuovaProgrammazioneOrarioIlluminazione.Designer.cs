@@ -23,11 +23,14 @@ namespace NEXUS_NEW
             this.nudMinuti = new System.Windows.Forms.NumericUpDown();
             this.chkStato = new System.Windows.Forms.CheckBox();
             this.chkAbilitato = new System.Windows.Forms.CheckBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.nudTemperatura = new System.Windows.Forms.NumericUpDown();
             this.btnIndietro = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.btnAiuto = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.btnSalva = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             ((System.ComponentModel.ISupportInitialize)(this.nudOra)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudMinuti)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTemperatura)).BeginInit();
             this.SuspendLayout();
             // 
             // label1
@@ -123,11 +126,30 @@ namespace NEXUS_NEW
             this.chkAbilitato.Text = "Abilitato";
             this.chkAbilitato.UseVisualStyleBackColor = true;
             // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.BackColor = System.Drawing.Color.Transparent;
+            this.label4.Location = new System.Drawing.Point(13, 127);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(67, 13);
+            this.label4.TabIndex = 8;
+            this.label4.Text = "Temperatura";
+            this.label4.Visible = false;
+            // 
+            // nudTemperatura
+            // 
+            this.nudTemperatura.Location = new System.Drawing.Point(110, 125);
+            this.nudTemperatura.Name = "nudTemperatura";
+            this.nudTemperatura.Size = new System.Drawing.Size(50, 20);
+            this.nudTemperatura.TabIndex = 9;
+            this.nudTemperatura.Visible = false;
+            // 
             // btnIndietro
             // 
             this.btnIndietro.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnIndietro.ButtonStyle = ComponentFactory.Krypton.Toolkit.ButtonStyle.Standalone;
-            this.btnIndietro.Location = new System.Drawing.Point(12, 145);
+            this.btnIndietro.Location = new System.Drawing.Point(12, 160);
             this.btnIndietro.Name = "btnIndietro";
             this.btnIndietro.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Global;
             this.btnIndietro.Size = new System.Drawing.Size(130, 33);
@@ -145,7 +167,7 @@ namespace NEXUS_NEW
             // 
             this.btnAiuto.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnAiuto.ButtonStyle = ComponentFactory.Krypton.Toolkit.ButtonStyle.Standalone;
-            this.btnAiuto.Location = new System.Drawing.Point(152, 145);
+            this.btnAiuto.Location = new System.Drawing.Point(152, 160);
             this.btnAiuto.Name = "btnAiuto";
             this.btnAiuto.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Global;
             this.btnAiuto.Size = new System.Drawing.Size(130, 33);
@@ -163,7 +185,7 @@ namespace NEXUS_NEW
             // 
             this.btnSalva.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnSalva.ButtonStyle = ComponentFactory.Krypton.Toolkit.ButtonStyle.Standalone;
-            this.btnSalva.Location = new System.Drawing.Point(292, 145);
+            this.btnSalva.Location = new System.Drawing.Point(292, 160);
             this.btnSalva.Name = "btnSalva";
             this.btnSalva.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Global;
             this.btnSalva.Size = new System.Drawing.Size(130, 33);
@@ -182,10 +204,12 @@ namespace NEXUS_NEW
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(434, 190);
+            this.ClientSize = new System.Drawing.Size(434, 205);
             this.Controls.Add(this.btnSalva);
             this.Controls.Add(this.btnAiuto);
             this.Controls.Add(this.btnIndietro);
+            this.Controls.Add(this.nudTemperatura);
+            this.Controls.Add(this.label4);
             this.Controls.Add(this.chkAbilitato);
             this.Controls.Add(this.chkStato);
             this.Controls.Add(this.nudMinuti);
@@ -200,6 +224,7 @@ namespace NEXUS_NEW
             this.Load += new System.EventHandler(this.FormNuovaProgrammazioneOrario_Load);
             ((System.ComponentModel.ISupportInitialize)(this.nudOra)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudMinuti)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTemperatura)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -213,6 +238,8 @@ namespace NEXUS_NEW
         private System.Windows.Forms.NumericUpDown nudMinuti;
         private System.Windows.Forms.CheckBox chkStato;
         private System.Windows.Forms.CheckBox chkAbilitato;
+        protected System.Windows.Forms.Label label4;
+        protected System.Windows.Forms.NumericUpDown nudTemperatura;
         private ComponentFactory.Krypton.Toolkit.KryptonButton btnIndietro;
         private ComponentFactory.Krypton.Toolkit.KryptonButton btnAiuto;
         private ComponentFactory.Krypton.Toolkit.KryptonButton btnSalva;

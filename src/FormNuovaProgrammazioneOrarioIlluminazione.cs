@@ -7,8 +7,8 @@ using System.Windows.Forms;
 namespace NEXUS_NEW
 {
     /// <summary>
-    /// Nuova programmazione oraria di un blocco domotico; base delle programmazioni del
-    /// cronotermostato e degli scenari, che cambiano solo i campi di CompletaProgrammazione.
+    /// Nuova programmazione oraria di un blocco domotico; base of the thermostat's schedule, which
+    /// shows the temperature too, and of the scenario's, which is stored under the scenario id.
     /// </summary>
     public partial class FormNuovaProgrammazioneOrarioIlluminazione : KryptonForm
     {
@@ -34,6 +34,7 @@ namespace NEXUS_NEW
                 nudMinuti.Value = ProgSelezionata.Minuti_Inizio;
                 chkStato.Checked = ProgSelezionata.Stato;
                 chkAbilitato.Checked = ProgSelezionata.Abilitato;
+                nudTemperatura.Value = ProgSelezionata.Temperatura;
             }
         }
 
@@ -61,6 +62,7 @@ namespace NEXUS_NEW
             prog.Minuti_Inizio = (int)nudMinuti.Value;
             prog.Stato = chkStato.Checked;
             prog.Abilitato = chkAbilitato.Checked;
+            prog.Temperatura = (int)nudTemperatura.Value;
             CompletaProgrammazione(prog);
             if (ProgSelezionata != null)
             {

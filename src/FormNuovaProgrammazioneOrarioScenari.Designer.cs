@@ -8,7 +8,6 @@ namespace NEXUS_NEW
             // 
             // FormNuovaProgrammazioneOrarioScenari
             // 
-            this.ClientSize = new System.Drawing.Size(434, 190);
             this.Name = "FormNuovaProgrammazioneOrarioScenari";
             this.Text = "NEXUS-NEW : Programmazione Oraria Scenario";
             this.ResumeLayout(false);
