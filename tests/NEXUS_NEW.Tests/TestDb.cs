@@ -37,9 +37,11 @@ namespace NEXUS_NEW.Tests
         public static Impianto NuovoImpianto(int id)
         {
             Impianto impianto = new Impianto() { Id = id };
-            string path = Path.Combine(Dir, "nexus_new_" + id + ".db");
-            File.Delete(path);
-            File.Copy(Path.Combine(Dir, "nexus.sqlite"), path);
+            using (SQLiteConnection template = new SQLiteConnection("Data Source=" + Path.Combine(Dir, "nexus.sqlite")))
+            {
+                template.Open();
+                Copia(template, Path.Combine(Dir, "nexus_new_" + id + ".db"));
+            }
             impianto.Inizializza();
             return impianto;
         }
@@ -67,8 +69,7 @@ namespace NEXUS_NEW.Tests
 
         static void Crea(string path, string schema)
         {
-            File.Delete(path);
-            using (SQLiteConnection c = new SQLiteConnection("Data Source=" + path))
+            using (SQLiteConnection c = new SQLiteConnection("Data Source=:memory:"))
             {
                 c.Open();
                 using (SQLiteCommand cmd = c.CreateCommand())
@@ -76,6 +77,23 @@ namespace NEXUS_NEW.Tests
                     cmd.CommandText = File.ReadAllText(Path.Combine(Dir, schema));
                     cmd.ExecuteNonQuery();
                 }
+                Copia(c, path);
+            }
+        }
+
+        /// <summary>
+        /// Overwrites the file in place through SQLite (backup), so connections that earlier tests
+        /// left open on it see the new content instead of a deleted file; readers they left
+        /// unfinished are finalized first.
+        /// </summary>
+        static void Copia(SQLiteConnection sorgente, string path)
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            using (SQLiteConnection c = new SQLiteConnection("Data Source=" + path))
+            {
+                c.Open();
+                sorgente.BackupDatabase(c, "main", "main", -1, null, 0);
             }
         }
     }
