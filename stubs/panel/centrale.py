@@ -91,7 +91,7 @@ class Centrale:
         for c, x in zip(CAMPI, v[:22]):
             if c not in ('type_device', 'faddressh', 'faddressl'):
                 d['conf'][c] = int(x)
-        if 'ip' in d and len(v) > 22:                      # TOU and VID send the IP as a 23rd field
+        if 'ip' in d and len(v) > 22 and v[22].count('.') == 3:  # TOU and VID send the IP as a 23rd field
             d['ip'] = v[22]
         self.salva()
         with sqlite3.connect(self.db) as c:
