@@ -29,12 +29,14 @@ namespace NEXUS_NEW
             List<string> topics = new List<string>();
             topics.Add("NEXUS");
                // Subscribes to the same "NEXUS" topic the registration is published on.
-               settings =  MqttSettings.Of("203.0.113.10", topics.ToArray());
+               settings =  MqttSettings.Of(Properties.Settings.Default.ServerRegistrazione, topics.ToArray());
         }
 
         public void Process(string json)
         {
             System.Console.WriteLine(json);
+            // Only the server's answer counts, not the broker's echo of the message sent here.
+            if (Newtonsoft.Json.JsonConvert.DeserializeObject<MessaggioRegistrazioneCentrale>(json).Source != "SERVER") return;
             MessageBox.Show("Registrazione eseguita !", "Informazione", MessageBoxButtons.OK, MessageBoxIcon.Information);
             this.DialogResult = DialogResult.OK;
         }
