@@ -1,9 +1,7 @@
 using AxAcroPDFLib;
 using ComponentFactory.Krypton.Toolkit;
-using M2MqttDotNet.Utility;
 using Newtonsoft.Json;
 using NEXUS_NEW.Interfacce;
-using NEXUS_NEW.Model;
 using NEXUS_NEW.Properties;
 using System;
 using System.Collections.Generic;
@@ -408,6 +406,7 @@ namespace NEXUS_NEW
         private DataGridViewImageColumn dataGridViewImageColumn1;
         private DataGridViewImageColumn dataGridViewImageColumn2;
         private KryptonButton btnRegistraDispositivi;
+        private KryptonButton btnImportaDispositivi;
         private System.ComponentModel.BackgroundWorker bwRegistraDispositivi;
 
 
@@ -496,6 +495,7 @@ namespace NEXUS_NEW
             // Inizializzazione selects the mode: the registration button appears only when it is
             // true, the general test button only when it is false.
             btnRegistraDispositivi.Visible = Inizializzazione;
+            btnImportaDispositivi.Visible = Inizializzazione;
             btnStartTestGenerale.Visible = !Inizializzazione;
         }
 
@@ -644,7 +644,7 @@ namespace NEXUS_NEW
             }
             else
             {
-                if (ListaDispositivi[indiceditest].Config.stato >= 1 && ListaDispositivi[indiceditest].Config.type_device != (byte)TipoDevice.Alimentatore && ListaDispositivi[indiceditest].Config.type_device != (byte)TipoDevice.Keypad)
+                if (ListaDispositivi[indiceditest].Config.stato >= 1 && ListaDispositivi[indiceditest].Config.type_device != (byte)TypeDevice.Alimentatore_Remoto && ListaDispositivi[indiceditest].Config.type_device != (byte)TypeDevice.Tastiera_Remota)
                 {
                     style2.BackColor = Color.Red;
                     style2.ForeColor = Color.Black;
@@ -1102,7 +1102,7 @@ namespace NEXUS_NEW
 
                     // Video, BIDIRVIDEO and BIDIRAUDIO devices get no request. RxReady stays true
                     // and Indicetest is not advanced, so the next device is sent at once.
-                    if (ListaDispositivi[indicerow].Config.type_device != (byte)TipoDevice.Video && ListaDispositivi[indicerow].Config.type_device != (byte)TipoDevice.BIDIRVIDEO && ListaDispositivi[indicerow].Config.type_device != (byte)TipoDevice.BIDIRAUDIO)
+                    if (ListaDispositivi[indicerow].Config.type_device != (byte)TypeDevice.BV_Interfaccia_Acquisizione_Audio_Video && ListaDispositivi[indicerow].Config.type_device != (byte)TypeDevice.BV_Interfaccia_Acquisizione_Video && ListaDispositivi[indicerow].Config.type_device != (byte)TypeDevice.BV_Interfaccia_Acquisizione_Audio)
                     {
                         // Devices with a node address are queried by node, using funzione 11 with
                         // addressl set to the node. Devices with node address 0 are queried by
@@ -1241,7 +1241,7 @@ namespace NEXUS_NEW
                         {
                             switch (drw.Config.type_device)
                             {
-                                case (byte)TipoDevice.Alimentatore:
+                                case (byte)TypeDevice.Alimentatore_Remoto:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaAlimentatoreRemoto frmInterfacciaAlimentatoreRemotoo = new FormInterfacciaAlimentatoreRemoto();
@@ -1257,7 +1257,7 @@ namespace NEXUS_NEW
                                     }
                                     break;
 
-                                case (byte)TipoDevice.OpticalSirena:
+                                case (byte)TypeDevice.Sensore_DT:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormSensoreAcquisizioneAllarmeRadar frmInterfacciaSirenaAutoalimentata = new FormSensoreAcquisizioneAllarmeRadar();
@@ -1272,7 +1272,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.OpticalSirenaExt:
+                                case (byte)TypeDevice.Sirena_Autoalimentata:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaSirenaAutoalimentata frmInterfacciaSirenaAutoalimentata = new FormInterfacciaSirenaAutoalimentata();
@@ -1287,7 +1287,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.SensorOutput:
+                                case (byte)TypeDevice.Attuatore_ALlarme:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaAttuatoreDIN frmInterfacciaSensorOutput = new FormInterfacciaAttuatoreDIN();
@@ -1302,7 +1302,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.KeyTrasponder:
+                                case (byte)TypeDevice.Chiave_Trasponder:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaChiaveTrasponder frmInterfacciaKeyTrasponder = new FormInterfacciaChiaveTrasponder();
@@ -1317,7 +1317,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.Keypad:
+                                case (byte)TypeDevice.Tastiera_Remota:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaTastieraRemota frmInterfacciaKeypad = new FormInterfacciaTastieraRemota();
@@ -1332,7 +1332,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.AccessControll:
+                                case (byte)TypeDevice.Controllo_Accessi:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaControlloAccessi frmInterfacciaControlloAccessi = new FormInterfacciaControlloAccessi();
@@ -1347,10 +1347,10 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.SensorBalance:
+                                case (byte)TypeDevice.Sensore_Acquisizione_Allarme_Analogico:
                                     if (AsynchronousClient.Online)
                                     {
-                                        FormSensoreAcquisizioneAllarme_e_DT frmInterfacciaSensorePerimetrale = new FormSensoreAcquisizioneAllarme_e_DT();
+                                        FormSensoreAcquisizioneAllarmeRadar frmInterfacciaSensorePerimetrale = new FormSensoreAcquisizioneAllarmeRadar();
                                         frmInterfacciaSensorePerimetrale.MqttEnabled = true;
                                         frmInterfacciaSensorePerimetrale.IdImpianto = IdImpianto;
                                         frmInterfacciaSensorePerimetrale.impianto = impianto;
@@ -1363,10 +1363,10 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.SensorBalanceDigital:
+                                case (byte)TypeDevice.Sensore_Acquisizione_Allarme_Digitale:
                                     if (AsynchronousClient.Online)
                                     {
-                                        FormSensoreAcquisizioneAllarme_e_DT frmInterfacciaSensorePerimetraleDigitale = new FormSensoreAcquisizioneAllarme_e_DT();
+                                        FormSensoreAcquisizioneAllarmeRadar frmInterfacciaSensorePerimetraleDigitale = new FormSensoreAcquisizioneAllarmeRadar();
                                         frmInterfacciaSensorePerimetraleDigitale.MqttEnabled = true;
                                         frmInterfacciaSensorePerimetraleDigitale.IdImpianto = IdImpianto;
                                         frmInterfacciaSensorePerimetraleDigitale.impianto = impianto;
@@ -1379,7 +1379,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.DomoticaActions:
+                                case (byte)TypeDevice.Domotica_Automatismi:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaDomoticaAutomatismi frmInterfacciaDomoticaAutomatismi = new FormInterfacciaDomoticaAutomatismi();
@@ -1395,7 +1395,7 @@ namespace NEXUS_NEW
                                     }
                                     break;
 
-                                case (byte)TipoDevice.DomoticaHeating:
+                                case (byte)TypeDevice.Domotica_Clima:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaDomoticaClima frmInterfacciaDomoticaClima = new FormInterfacciaDomoticaClima();
@@ -1410,7 +1410,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.DomoticaAppliances:
+                                case (byte)TypeDevice.Elettrodomestici:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaDomoticaElettrodomestici frmInterfacciaDomoticaElettrodomestici = new FormInterfacciaDomoticaElettrodomestici();
@@ -1425,7 +1425,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.SensoreTemperatura:
+                                case (byte)TypeDevice.Sensore_Temperatura:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaSensoreTemperatura frmInterfacciaSensoreTemperatura = new FormInterfacciaSensoreTemperatura();
@@ -1440,7 +1440,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.SensoreCrepuscolare:
+                                case (byte)TypeDevice.Sensore_Crepuscolare:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaSensoreCrepuscolare frmInterfacciaSensoreCrepuscolare = new FormInterfacciaSensoreCrepuscolare();
@@ -1455,7 +1455,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.Contacts:
+                                case (byte)TypeDevice.Sensore_Pir:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormSensoreAcquisizioneAllarmePir frmInterfacciaSensoreIngresso = new FormSensoreAcquisizioneAllarmePir();
@@ -1470,7 +1470,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.BIDIRTOUCHSCREENLITE:
+                                case (byte)TypeDevice.BV_Tastiera_Touch:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaTouch frmInterfacciaTouch = new FormInterfacciaTouch();
@@ -1485,7 +1485,7 @@ namespace NEXUS_NEW
                                         MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     }
                                     break;
-                                case (byte)TipoDevice.BIDIRVIDEO:
+                                case (byte)TypeDevice.BV_Interfaccia_Acquisizione_Video:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaVideoAudio frmInterfacciaVideoAudio = new FormInterfacciaVideoAudio();
@@ -1505,7 +1505,7 @@ namespace NEXUS_NEW
                                     }
                                     break;
                                 // Video opens even offline, unlike the other types.
-                                case (byte)TipoDevice.Video:
+                                case (byte)TypeDevice.BV_Interfaccia_Acquisizione_Audio_Video:
                                     FormInterfacciaVideo frmInterfacciaVideo = new FormInterfacciaVideo();
                                     frmInterfacciaVideo.MqttEnabled = true;
                                     frmInterfacciaVideo.IdImpianto = IdImpianto;
@@ -1515,7 +1515,7 @@ namespace NEXUS_NEW
                                     frmInterfacciaVideo.ShowDialog();
                                     this.Show();
                                     break;
-                                case (byte)TipoDevice.BIDIRAUDIO:
+                                case (byte)TypeDevice.BV_Interfaccia_Acquisizione_Audio:
                                     if (AsynchronousClient.Online)
                                     {
                                         FormInterfacciaVideoAudio frmInterfacciaVideoAudioBidir = new FormInterfacciaVideoAudio();
@@ -1647,7 +1647,7 @@ namespace NEXUS_NEW
                     DataGridViewCellStyle style2 = new DataGridViewCellStyle();
                     // Unlike Aggiornatest, this alarm rule has no type_device 8 case and excludes
                     // only Alimentatore.
-                    if (ListaDispositivi[indicerow].Config.stato >= 1 && ListaDispositivi[indicerow].Config.type_device != (byte)TipoDevice.Alimentatore)
+                    if (ListaDispositivi[indicerow].Config.stato >= 1 && ListaDispositivi[indicerow].Config.type_device != (byte)TypeDevice.Alimentatore_Remoto)
                     {
                         style2.BackColor = Color.Red;
                         style2.ForeColor = Color.Black;
@@ -1727,6 +1727,7 @@ namespace NEXUS_NEW
             }
             Indicetest = 0;
             TestDispositivi = false;
+            RegistrazioneDispositivi = false;
             lblAttesa.Visible = false;
             UpdateAttesa("Attendere ...");
 
@@ -1886,6 +1887,7 @@ namespace NEXUS_NEW
             this.dataGridViewImageColumn1 = new System.Windows.Forms.DataGridViewImageColumn();
             this.dataGridViewImageColumn2 = new System.Windows.Forms.DataGridViewImageColumn();
             this.btnRegistraDispositivi = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            this.btnImportaDispositivi = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.bwRegistraDispositivi = new System.ComponentModel.BackgroundWorker();
             this.tbxTotaleDispositivi = new System.Windows.Forms.TextBox();
             this.btnAggiungiTelecamera = new ComponentFactory.Krypton.Toolkit.KryptonButton();
@@ -2110,11 +2112,11 @@ namespace NEXUS_NEW
             // 
             this.btnRegistraDispositivi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnRegistraDispositivi.ButtonStyle = ComponentFactory.Krypton.Toolkit.ButtonStyle.Standalone;
-            this.btnRegistraDispositivi.Location = new System.Drawing.Point(667, 602);
+            this.btnRegistraDispositivi.Location = new System.Drawing.Point(694, 602);
             this.btnRegistraDispositivi.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.btnRegistraDispositivi.Name = "btnRegistraDispositivi";
             this.btnRegistraDispositivi.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Global;
-            this.btnRegistraDispositivi.Size = new System.Drawing.Size(19, 38);
+            this.btnRegistraDispositivi.Size = new System.Drawing.Size(196, 38);
             this.btnRegistraDispositivi.TabIndex = 31;
             this.btnRegistraDispositivi.Text = "Registra Dispisitivi";
             this.btnRegistraDispositivi.Values.ExtraText = "";
@@ -2124,6 +2126,25 @@ namespace NEXUS_NEW
             this.btnRegistraDispositivi.Values.ImageStates.ImageCheckedTracking = null;
             this.btnRegistraDispositivi.Values.Text = "Registra Dispisitivi";
             this.btnRegistraDispositivi.Click += new System.EventHandler(this.btnRegistraDispositivi_Click);
+            // 
+            // btnImportaDispositivi
+            // 
+            this.btnImportaDispositivi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnImportaDispositivi.ButtonStyle = ComponentFactory.Krypton.Toolkit.ButtonStyle.Standalone;
+            this.btnImportaDispositivi.Location = new System.Drawing.Point(313, 602);
+            this.btnImportaDispositivi.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.btnImportaDispositivi.Name = "btnImportaDispositivi";
+            this.btnImportaDispositivi.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Global;
+            this.btnImportaDispositivi.Size = new System.Drawing.Size(170, 38);
+            this.btnImportaDispositivi.TabIndex = 35;
+            this.btnImportaDispositivi.Text = "Scansione Dispositivi";
+            this.btnImportaDispositivi.Values.ExtraText = "";
+            this.btnImportaDispositivi.Values.Image = global::NEXUS_NEW.Properties.Resources.search_16;
+            this.btnImportaDispositivi.Values.ImageStates.ImageCheckedNormal = null;
+            this.btnImportaDispositivi.Values.ImageStates.ImageCheckedPressed = null;
+            this.btnImportaDispositivi.Values.ImageStates.ImageCheckedTracking = null;
+            this.btnImportaDispositivi.Values.Text = "Scansione Dispositivi";
+            this.btnImportaDispositivi.Click += new System.EventHandler(this.btnImportaDispositivi_Click);
             // 
             // bwRegistraDispositivi
             // 
@@ -2187,6 +2208,7 @@ namespace NEXUS_NEW
             this.Controls.Add(this.btnAggiungiTelecamera);
             this.Controls.Add(this.tbxTotaleDispositivi);
             this.Controls.Add(this.btnRegistraDispositivi);
+            this.Controls.Add(this.btnImportaDispositivi);
             this.Controls.Add(this.btnStartTestGenerale);
             this.Controls.Add(this.lblAttesa);
             this.Controls.Add(this.btnIndietro);
