@@ -512,6 +512,9 @@ namespace NEXUS_NEW
         #endregion
         private void btnImportaDispositivi_Click(object sender, EventArgs e)
         {
+            // The grid stays empty until a TASK_FINISH message re-enables it: it is disabled
+            // before the request, so a quick TASK_FINISH cannot come first and be undone.
+            EnableForm(false);
            MessaggioScanFisical m = new MessaggioScanFisical();
             if (!impianto.RemoteConnection)
             {
@@ -522,8 +525,6 @@ namespace NEXUS_NEW
                 mqtt.Publish(m.ToJson(), impianto.CodiceMaster);
             }
           
-            // The grid stays empty until a TASK_FINISH message re-enables it.
-            EnableForm(false);
         }
         public void AggiornaRegistrazione(int idx, string json)
         {
