@@ -14,27 +14,17 @@ namespace NEXUS_NEW.Tests
     /// </summary>
     public class AvvioTests
     {
-        static void Gestore(Form f, string nome)
-        {
-            f.GetType().GetMethod(nome, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty });
-        }
-
-        static T Controllo<T>(Form f, string nome) where T : Control
-        {
-            return (T)f.Controls.Find(nome, true)[0];
-        }
-
         [Fact]
         public void FormPrincipaleCreaLArchivioCheFormRicercaImpiantoElenca()
         {
             TestDb.NuovoArchivio();
             File.Delete(Path.Combine(TestDb.Dir, "nexus_new.db"));
             using (FormPrincipale f = new FormPrincipale())
-                Gestore(f, "FormPrincipale_Load");
+                Moduli.Invoca(f, "FormPrincipale_Load");
             ProviderDataNexusNew.Refresh();
             using (FormRicercaImpianto f = new FormRicercaImpianto { ListaComuni = new List<Comune>() })
             {
-                Gestore(f, "FormRicercaImpianto_Load");
+                Moduli.Invoca(f, "FormRicercaImpianto_Load");
                 Assert.Empty(f.ListaImpianti);
             }
         }
@@ -46,14 +36,14 @@ namespace NEXUS_NEW.Tests
             using (FormNuovoCliente f = new FormNuovoCliente { ListaComuni = new List<Comune>() })
             {
                 f.CaricaComuni();
-                Controllo<TextBox>(f, "tbxDenominazione").Text = "Rossi Mario";
-                Controllo<ComboBox>(f, "cbxCitta").Text = "Torino";
-                Gestore(f, "btnsalvaModifiche_Click");
+                Moduli.Campo<TextBox>(f, "tbxDenominazione").Text = "Rossi Mario";
+                Moduli.Campo<ComboBox>(f, "cbxCitta").Text = "Torino";
+                Moduli.Invoca(f, "btnsalvaModifiche_Click");
                 Assert.Equal(DialogResult.OK, f.DialogResult);
             }
             using (FormRicercaCliente f = new FormRicercaCliente { ListaComuni = new List<Comune>() })
             {
-                Gestore(f, "FormRicercaCliente_Load");
+                Moduli.Invoca(f, "FormRicercaCliente_Load");
                 List<Cliente> lista = (List<Cliente>)f.GetType().GetProperty("ListaClienti", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
                 Cliente c = Assert.Single(lista);
                 Assert.Equal(new[] { "Rossi Mario", "Torino" }, new[] { c.Denominazione, c.Citta });
@@ -67,17 +57,17 @@ namespace NEXUS_NEW.Tests
             foreach (string ip in new[] { "192.168.1.50", "10.0.0.7" })
                 using (FormImpostazioniRete f = new FormImpostazioniRete { impianto = impianto, IdImpianto = impianto.Id })
                 {
-                    Gestore(f, "FormImpostazioniRete_Load");
-                    Controllo<TextBox>(f, "tbxIpAddress").Text = ip;
-                    Controllo<TextBox>(f, "tbxGateway").Text = "10.0.0.1";
-                    Controllo<CheckBox>(f, "chkReset").Checked = true;
-                    Gestore(f, "btnsalvaModifiche_Click");
+                    Moduli.Invoca(f, "FormImpostazioniRete_Load");
+                    Moduli.Campo<TextBox>(f, "tbxIpAddress").Text = ip;
+                    Moduli.Campo<TextBox>(f, "tbxGateway").Text = "10.0.0.1";
+                    Moduli.Campo<CheckBox>(f, "chkReset").Checked = true;
+                    Moduli.Invoca(f, "btnsalvaModifiche_Click");
                     Assert.True(f.Reset);
                 }
             using (FormImpostazioniRete f = new FormImpostazioniRete { impianto = impianto, IdImpianto = impianto.Id })
             {
-                Gestore(f, "FormImpostazioniRete_Load");
-                Assert.Equal(new[] { "10.0.0.7", "10.0.0.1" }, new[] { Controllo<TextBox>(f, "tbxIpAddress").Text, Controllo<TextBox>(f, "tbxGateway").Text });
+                Moduli.Invoca(f, "FormImpostazioniRete_Load");
+                Assert.Equal(new[] { "10.0.0.7", "10.0.0.1" }, new[] { Moduli.Campo<TextBox>(f, "tbxIpAddress").Text, Moduli.Campo<TextBox>(f, "tbxGateway").Text });
             }
         }
 
@@ -95,7 +85,7 @@ namespace NEXUS_NEW.Tests
                 f.Show();
                 for (int i = 0; i < 30000 && !AsynchronousClient.frmAttesa.DatabaseRicevuto; i++) { Application.DoEvents(); Thread.Sleep(1); }
                 Application.DoEvents();
-                Assert.True(Controllo<Control>(f, "btnScansione").Enabled);
+                Assert.True(Moduli.Campo<Control>(f, "btnScansione").Enabled);
             }
             AsynchronousClient.ClientClose();
             AsynchronousClient.Online = false;
