@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using NEXUS_NEW.Database;
 using Xunit;
@@ -82,13 +81,18 @@ namespace NEXUS_NEW.Tests
             impianto.CodiceMaster = "AVVIO9102";
             using (FormInizializzazione f = new FormInizializzazione { impianto = impianto, IdImpianto = impianto.Id })
             {
-                f.Show();
-                for (int i = 0; i < 30000 && !AsynchronousClient.frmAttesa.DatabaseRicevuto; i++) { Application.DoEvents(); Thread.Sleep(1); }
-                Application.DoEvents();
-                Assert.True(Moduli.Campo<Control>(f, "btnScansione").Enabled);
+                try
+                {
+                    f.Show();
+                    DispositiviTests.Attendi(() => Moduli.Campo<Control>(f, "btnScansione").Enabled);
+                }
+                finally
+                {
+                    // the download leaves the program online; the other tests run offline
+                    AsynchronousClient.ClientClose();
+                    AsynchronousClient.Online = false;
+                }
             }
-            AsynchronousClient.ClientClose();
-            AsynchronousClient.Online = false;
             Assert.NotEmpty(impianto.db.GetListaDispositiviImpianto(impianto.Id));
         }
     }
