@@ -733,12 +733,13 @@ namespace NEXUS_NEW.Interfacce
                 #region GET CONF
                 case Funzione.GETCONF:
                     // A reply with another type_device than the device's own is dropped.
-                    if (ConfigFromDataString(obj.dati).type_device != dispositivo.Config.type_device)
+                    Configurazione conf = ConfigFromDataString(obj.dati);
+                    if (conf.type_device != dispositivo.Config.type_device)
                     {
                         MsgTX = false;
                         return;
                     }
-                    dispositivo.Config = ConfigFromDataString(obj.dati);
+                    dispositivo.Config = conf;
 
                     tx_rx._confPar_in_ram = dispositivo.Config;
                     dispositivo.Config = dispositivo.Config;
