@@ -22,7 +22,7 @@ namespace NEXUS_NEW
         /// ProviderDataNexusNew opens db\nexus_new.db on first use, and SQLite would create it
         /// empty: so this must run before the first customer or plant query.
         /// </summary>
-        public static void CreaDatabase()
+        private void FormPrincipale_Load(object sender, EventArgs e)
         {
             Directory.CreateDirectory(Application.StartupPath + "\\db");
             if (!File.Exists(Application.StartupPath + "\\db\\nexus_new.db"))
@@ -33,11 +33,6 @@ namespace NEXUS_NEW
                     new SQLiteCommand(File.ReadAllText(Application.StartupPath + "\\db\\nexus_new.sql"), conn).ExecuteNonQuery();
                 }
             }
-        }
-
-        private void FormPrincipale_Load(object sender, EventArgs e)
-        {
-            CreaDatabase();
         }
 
         private void btnArchivioImpianti_Click(object sender, EventArgs e)
