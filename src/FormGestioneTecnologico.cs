@@ -208,7 +208,7 @@ namespace NEXUS_NEW
             // Only devices whose Config.type_bus is 4 are counted. The sub-screens below use the
             // same filter, so this total matches what they list.
             tbxTotaleDispositivi.Text = ListaDispositivi.FindAll(delegate (Dispositivo x) { return x.Config.type_bus == 4; }).Count.ToString();
-            tbxTotaleBlkSicurezza.Text = ListaBlkSicurezza.Count.ToString();
+            tbxTotaleBlkSicurezza.Text = ListaBlkLorroLia.Count.ToString();
             tbxTotaleCodice.Text = ListaCodici.Count.ToString();
         }
 

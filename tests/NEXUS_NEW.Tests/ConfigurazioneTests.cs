@@ -38,5 +38,16 @@ namespace NEXUS_NEW.Tests
                 Assert.Equal("SI", f.listaReportDevice.Single(x => x.Id == "201").Abilitato);
             }
         }
+
+        [Fact]
+        public void MenuDomoticoContaIBlocchiDomotici()
+        {
+            using (FormGestioneTecnologico f = new FormGestioneTecnologico { ListaDispositivi = new List<Dispositivo>(), ListaCodici = new List<CodiciDiAccesso>(),
+                ListaBlkSicurezza = new List<BloccoSicurezza>(), ListaBlkLorroLia = new List<BloccoLorroLia> { new BloccoLorroLia(), new BloccoLorroLia() } })
+            {
+                typeof(FormGestioneTecnologico).GetMethod("UpdateCounters", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, null);
+                Assert.Equal("2", Moduli.Campo<TextBox>(f, "tbxTotaleBlkSicurezza").Text);
+            }
+        }
     }
 }
