@@ -185,6 +185,7 @@ namespace NEXUS_NEW
 				if (MessageBox.Show("Stai per eliminare un codice !" + Environment.NewLine + "Sei sicuro ?", "Attenzione", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
 				{
 					impianto.db.DeleteCodiceAccesso(codice.Id);
+					impianto.db.DeleteAllProgrammazioneGiornaliera(codice.Id);
 					List<CodiciDiAccesso> listaCodiciDiAccessoImpianto2 = impianto.db.GetListaCodiciDiAccessoImpianto(IdImpianto);
 					ListaCodici = listaCodiciDiAccessoImpianto2.FindAll((CodiciDiAccesso x) => x.Id > 4);
 					codiciDiAccessoBindingSource.DataSource = ListaCodici;

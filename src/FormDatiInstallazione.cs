@@ -67,6 +67,9 @@ namespace NEXUS_NEW
             FormStampaLog formStampaLog = new FormStampaLog();
             formStampaLog.impianto = Impianto;
             formStampaLog.listaEventi = Impianto.InizializzaLog() ? Impianto.db_evt.GetListaEventi() : new List<Evento>();
+            // Each event takes its device's description, as the event history fills it.
+            foreach (Evento evento in formStampaLog.listaEventi)
+                evento.DescrizioneDispositivo = Impianto.db.GetDispositivoImpiantoById(evento.IdDispositivo).Descrizione;
             formStampaLog.ShowDialog();
         }
     }

@@ -155,7 +155,8 @@ namespace NEXUS_NEW
             if(ListaCodici==null)
             {
                 ListaCodici = new List<CodiciDiAccesso>();
-                ListaCodici.AddRange(impianto.db.GetListaCodiciDiAccessoImpianto(IdImpianto));
+                // The four system codes are left out, as the codes screen lists them.
+                ListaCodici.AddRange(impianto.db.GetListaCodiciDiAccessoImpianto(IdImpianto).FindAll(x => x.Id > 4));
             }
             UpdateCounters();
             mqtt = new Client();

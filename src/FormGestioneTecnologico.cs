@@ -252,16 +252,12 @@ namespace NEXUS_NEW
                 f.ListaDispositivi.Add(d);
             }
             Hide();
-            if (f.ShowDialog() == DialogResult.OK)
-            {
-                Show();
-                // The block list is replaced only when the sub-screen returns OK. On cancel, the
-                // previous list stays.
-                ListaBlkLorroLia = f.ListaBlocchiLorroLia;
-                UpdateCounters();
-                return;
-            }
+            f.ShowDialog();
             Show();
+            // The block list is taken whatever the sub-screen returns (its only exit, Indietro,
+            // returns Cancel), so the total counts the blocks it listed last.
+            ListaBlkLorroLia = f.ListaBlocchiLorroLia;
+            UpdateCounters();
         }
 
         private void btnCodici_Click(object sender, EventArgs e)

@@ -232,6 +232,11 @@ namespace NEXUS_NEW
 				MessageBox.Show("Inserire indirizzo IP centrale", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return false;
 			}
+			//Verifica dati cliente
+			if (!VerificaDatiCliente())
+			{
+				return false;
+			}
 			// Values are copied into impianto only after every field check has passed; a failed
 			// check leaves impianto unchanged.
 			if (impianto == null)
@@ -245,8 +250,6 @@ namespace NEXUS_NEW
 			impianto.SWVersion = tbxSwVersion.Text;
 			impianto.HWVersion = tbxHWVersion.Text;
 			impianto.DataInstallazione = tbxDataInstallazione.Value;
-			//Verifica dati cliente
-			VerificaDatiCliente();
 			impianto.cliente = cliente;
 			impianto.DataCollaudo = tbxDataCollaudo.Value;
 			return true;
@@ -460,25 +463,15 @@ namespace NEXUS_NEW
 			FormConnessioneCentrale formConnessioneCentrale = new FormConnessioneCentrale();
 			formConnessioneCentrale.Impianto = impianto;
 			formConnessioneCentrale.formImpianto = this;
-			//Cancello il db esistente
-			try
-			{
-				// The local copy for this installation is removed so it is rebuilt from the
-				// control unit, e.g. Id 7 -> db\nexus_new_7.db. File.Delete does not throw for a
-				// missing file; other failures, such as a locked file, only reach the console.
-				System.IO.File.Delete(Application.StartupPath + "\\db\\" + "nexus_new_" + impianto.Id.ToString() + ".db");
-			}
-			catch (Exception ex)
-			{
-				Console.WriteLine(ex.Message);
-			}
+			// The saved configuration (db\nexus_new_<Id>.db) stays: a download replaces it when the
+			// panel sends its length, and Offline or a failed connection keeps working on it.
 			if (formConnessioneCentrale.ShowDialog() == DialogResult.OK)
 			{
 				lblStatoConfigurazione.ForeColor = Color.Green;
 				lblStatoConfigurazione.Text = "Connesso";
 				impianto.RemoteConnection = formConnessioneCentrale.Impianto.RemoteConnection;
+				// Initialised only when a saved configuration exists, downloaded now or earlier.
 				impianto.Inizializza();
-				impianto.Inizializzato = true;
 				btnConnessioneRemota.Enabled = false;
 				btnConnessioneRemota.Text = "Connesso";
 			}

@@ -72,16 +72,14 @@ namespace NEXUS_NEW
             FormImpianto f = new FormImpianto();
             f.ListaComuni = new List<Comune>();
             f.ListaComuni.AddRange((Comune[])ListaComuni.ToArray().Clone());
-            DialogResult dr = f.ShowDialog();
-            // Reloads only when the dialog closes with OK.
-            if (dr == DialogResult.OK)
-            {
-                ListaImpianti = ProviderDataNexusNew.GetListaImpianti();
-                for (int i = 0; i < ListaImpianti.Count; i++) ListaImpianti[i].cliente = ProviderDataNexusNew.GetCLienteById(ListaImpianti[i].IdCliente);
-                impiantoBindingSource.DataSource = ListaImpianti;
-                dgvListaImpianti.DataSource = impiantoBindingSource;
-                dgvListaImpianti.Refresh();
-            }
+            f.ShowDialog();
+            // Reloads whatever the dialog result: after the configuration menu the editor closes
+            // with Cancel, and the plant it saved must show up.
+            ListaImpianti = ProviderDataNexusNew.GetListaImpianti();
+            for (int i = 0; i < ListaImpianti.Count; i++) ListaImpianti[i].cliente = ProviderDataNexusNew.GetCLienteById(ListaImpianti[i].IdCliente);
+            impiantoBindingSource.DataSource = ListaImpianti;
+            dgvListaImpianti.DataSource = impiantoBindingSource;
+            dgvListaImpianti.Refresh();
         }
 
         private void tbxFiltroRicerca_TextChanged(object sender, EventArgs e)

@@ -50,13 +50,16 @@ namespace NEXUS_NEW.Database {
         private static SQLiteDataNexusNew Inizializza(string connectionString, string log) {
             // Both properties are assigned before the new provider is built. If the constructor
             // throws, they already show the requested target while m_provider still refers to the
-            // old instance, whose log has been closed.
+            // old instance, whose log and connection have been closed.
             ConnectionString = connectionString;
             FileLog = log;
             // On the first call there is no earlier provider. On later calls the old provider has
-            // its log closed before it is replaced.
-            if(m_provider != null)
+            // its log and its connection closed before it is replaced, so a read it left open does
+            // not lock the database for the new one.
+            if(m_provider != null) {
                 m_provider.CloseLog();
+                m_provider.CloseConnection();
+            }
             m_provider = new SQLiteDataNexusNew(connectionString, log);
             return m_provider;
         }

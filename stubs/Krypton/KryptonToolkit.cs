@@ -1,6 +1,7 @@
 // Stand-in for the Krypton Toolkit (ComponentFactory.Krypton.Toolkit), which no registry here serves.
 // Each control is the matching Windows Forms control with the palette settings the Designer code sets;
 // the settings are kept, the look is the plain Windows Forms one.
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -29,6 +30,19 @@ namespace ComponentFactory.Krypton.Toolkit
 
     public class KryptonForm : Form
     {
+        /// <summary>
+        /// Mono's Form finalizer detaches the form from its owner and its owned forms, which runs
+        /// Windows Forms layout on the finalizer thread, where GDI+ fails and aborts the program. A
+        /// closed window and the windows it owns (closed message boxes stay among them) are
+        /// therefore kept from being finalized.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            GC.SuppressFinalize(this);
+            foreach (Form owned in OwnedForms)
+                GC.SuppressFinalize(owned);
+        }
     }
 
     /// <summary>Images of the checked states of a button.</summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -20,6 +21,11 @@ namespace NEXUS_NEW.Tests
                 Moduli.Invoca(f, "FormImpianto_Load");
                 foreach (string c in new[] { "tbxCodiceMaster", "tbxSimCentrale", "tbxDenominazione", "tbxIndirizzo", "tbxCitta", "tbxCap", "tbxTelefono", "tbxEmail" })
                     Moduli.Campo<Control>(f, c).Text = "1234";
+                // a failed customer check stops the save before the plant changes
+                Moduli.Campo<Control>(f, "tbxEmail").Text = "";
+                Moduli.Invoca(f, "btnsalvaModifiche_Click");
+                Assert.Null(f.impianto.CodiceMaster);
+                Moduli.Campo<Control>(f, "tbxEmail").Text = "1234";
                 Moduli.Campo<DateTimePicker>(f, "tbxDataCollaudo").Value = new DateTime(2023, 5, 17);
                 Moduli.Invoca(f, "btnsalvaModifiche_Click");
                 Moduli.Invoca(f, "btnsalvaModifiche_Click");
@@ -33,7 +39,8 @@ namespace NEXUS_NEW.Tests
         public void NuovoImpiantoDallArchivioMostraIlSuoCliente()
         {
             TestDb.NuovoArchivio();
-            using (Moduli.Ogni<FormImpianto>(x => Moduli.Invoca(x, "btnIndietro_Click")))
+            // closed as after the configuration menu (Cancel)
+            using (Moduli.Ogni<FormImpianto>(x => x.Close()))
             using (FormRicercaImpianto f = new FormRicercaImpianto { ListaComuni = new List<Comune>() })
             {
                 Cliente c = new Cliente { Denominazione = "ROSSI", RagioneSociale = "", Indirizzo = "", Citta = "", Cap = "", Telefono = "", Email = "", DataInserimento = DateTime.Now };
@@ -42,6 +49,41 @@ namespace NEXUS_NEW.Tests
                 Moduli.Invoca(f, "btnNuovoCliente_Click");
                 Assert.Equal("ROSSI", f.ListaImpianti.Single().cliente.Denominazione);
             }
+        }
+
+        [Fact]
+        public void ImpiantoDellArchivioModificatoAllaPrimaProva()
+        {
+            TestDb.NuovoArchivio();
+            Cliente c = new Cliente { Denominazione = "ROSSI", RagioneSociale = "", Indirizzo = "VIA ROMA", Citta = "TORINO", Cap = "10100", Telefono = "011", Email = "r@x.it", DataInserimento = DateTime.Now };
+            c.Id = ProviderDataNexusNew.AddCliente(c);
+            ProviderDataNexusNew.AddImpianto(new Impianto { CodiceMaster = "1234", SimCentrale = "333", cliente = c, strIpPubblicAddress = "127.0.0.1", strIpInternalAddress = "127.0.0.1", Installatore = "", ResponsabileTecnico = "", Note = "", SWVersion = "", HWVersion = "", DataInstallazione = DateTime.Now, DataCollaudo = DateTime.Now });
+            using (FormRicercaImpianto r = new FormRicercaImpianto { ListaComuni = new List<Comune>() })
+                Moduli.Invoca(r, "FormRicercaImpianto_Load");
+            Impianto impianto = ProviderDataNexusNew.GetListaImpianti().Single();
+            using (Moduli.Ogni<Form>(Moduli.ChiudiMessaggio))
+            using (FormImpianto f = new FormImpianto { impianto = impianto, IdImpianto = impianto.Id, ListaComuni = new List<Comune>() })
+            {
+                Moduli.Invoca(f, "FormImpianto_Load");
+                Moduli.Campo<Control>(f, "tbxSimCentrale").Text = "444";
+                Moduli.Invoca(f, "btnsalvaModifiche_Click");
+            }
+            Assert.Equal("444", ProviderDataNexusNew.GetListaImpianti().Single().SimCentrale);
+        }
+
+        [Fact]
+        public void OfflineLavoraSullaConfigurazioneSalvataESenzaNonInizializza()
+        {
+            Impianto salvato = TestDb.NuovoImpianto(9103);
+            Impianto nuovo = new Impianto { Id = 9104 };
+            File.Delete(nuovo.PathDb);
+            using (Moduli.Ogni<FormConnessioneCentrale>(x => Moduli.Invoca(x, "btnOffline_Click")))
+                foreach (Impianto impianto in new[] { salvato, nuovo })
+                    using (FormImpianto f = new FormImpianto { impianto = impianto, IdImpianto = impianto.Id })
+                        Moduli.Invoca(f, "btnConnessioneRemota_Click");
+            Assert.True(File.Exists(salvato.PathDb) && salvato.Inizializzato);
+            Assert.NotEmpty(salvato.db.GetListaTerminaliTelefoniciImpianto());
+            Assert.False(nuovo.Inizializzato);
         }
     }
 

@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -19,6 +20,21 @@ namespace NEXUS_NEW.Tests
             CodiciDiAccesso salvato = impianto.db.GetCodiceDiAccessoById(id);
             Assert.Equal("4321", salvato.CodicePin);
             Assert.True(salvato.IsGenerale);
+        }
+
+        [Fact]
+        public void CodiceEliminatoPortaViaLeSueFasceOrarie()
+        {
+            Impianto impianto = TestDb.NuovoImpianto(910);
+            int id = impianto.db.AddCodiceAccesso(new CodiciDiAccesso { CodicePin = "4321", Descrizione = "PORTA", Abilitato = true });
+            impianto.db.ExecuteNoQuery("insert into tbl_programmazione_giornaliera (funzione, giorno_settimana, ora_inizio, minuti_inizio, on_off, id_codice, abilitato, automatico) values (1, 1, 8, 0, 1, " + id + ", 1, 0);");
+            using (Moduli.Ogni<Form>(x => { if (x.GetType().Name == "MessageBoxForm") x.DialogResult = DialogResult.Yes; }))
+            using (FormCodiciDiSicurezza f = new FormCodiciDiSicurezza { impianto = impianto })
+            {
+                f.Show();
+                f.GetType().GetMethod("dgvListaCodici_CellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, new DataGridViewCellEventArgs(6, 0) });
+            }
+            Assert.Empty(impianto.db.GetListaProgrammazioneGiornaliera());
         }
 
         [Fact]

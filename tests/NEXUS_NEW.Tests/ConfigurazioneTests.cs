@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using NEXUS_NEW.Stampa;
 using Xunit;
 
 namespace NEXUS_NEW.Tests
@@ -40,14 +41,44 @@ namespace NEXUS_NEW.Tests
         }
 
         [Fact]
-        public void MenuDomoticoContaIBlocchiDomotici()
+        public void TotaliDeiMenuContanoQuelloCheLeLoroSchermateElencano()
         {
-            using (FormGestioneTecnologico f = new FormGestioneTecnologico { ListaDispositivi = new List<Dispositivo>(), ListaCodici = new List<CodiciDiAccesso>(),
-                ListaBlkSicurezza = new List<BloccoSicurezza>(), ListaBlkLorroLia = new List<BloccoLorroLia> { new BloccoLorroLia(), new BloccoLorroLia() } })
+            Impianto impianto = TestDb.NuovoImpianto(908);
+            impianto.strIpInternalAddress = "127.0.0.1";
+            impianto.db.ExecuteNoQuery("insert into tbl_blocchi_lorrolia (descrizione, abilitato, tipologia) values ('LUCI', 1, 2), ('TENDE', 1, 2);");
+            impianto.db.AddCodiceAccesso(new CodiciDiAccesso { CodicePin = "4321", Descrizione = "PORTA", Abilitato = true });
+            using (Moduli.Ogni<FormBlocchiLorroLia>(x => Moduli.Invoca(x, "btnIndietro_Click")))
+            using (FormGestioneTecnologico f = new FormGestioneTecnologico { impianto = impianto, ListaDispositivi = new List<Dispositivo>(), ListaCodici = new List<CodiciDiAccesso>(),
+                ListaBlkSicurezza = new List<BloccoSicurezza>(), ListaBlkLorroLia = new List<BloccoLorroLia>() })
             {
-                typeof(FormGestioneTecnologico).GetMethod("UpdateCounters", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, null);
+                Moduli.Invoca(f, "btnBlocchi_Click");
                 Assert.Equal("2", Moduli.Campo<TextBox>(f, "tbxTotaleBlkSicurezza").Text);
             }
+            // the four system codes are not among the codes the security menu counts
+            using (Moduli.Ogni<FormCodiciDiSicurezza>(x => Moduli.Invoca(x, "btnIndietro_Click")))
+            using (FormGestioneSicurezza f = new FormGestioneSicurezza { impianto = impianto })
+            {
+                Moduli.Invoca(f, "FormGestioneSicurezza_Load");
+                string allApertura = Moduli.Campo<TextBox>(f, "tbxTotaleCodice").Text;
+                Moduli.Invoca(f, "btnCodici_Click");
+                Moduli.Invoca(f, "btnIndietro_Click");
+                Assert.Equal(new[] { "1", "1" }, new[] { allApertura, Moduli.Campo<TextBox>(f, "tbxTotaleCodice").Text });
+            }
+        }
+
+        [Fact]
+        public void StampaDelLogDaDatiInstallazioneDescriveIDispositivi()
+        {
+            Impianto impianto = TestDb.NuovoImpianto(909);
+            impianto.cliente = new Cliente();
+            TestDb.NuoviEventi(impianto);
+            impianto.db.ExecuteNoQuery("insert into tbl_configurazione (id, abilitato, type_bus) values (31, 1, 1); insert into tbl_dispositivi (id, id_configurazione, descrizione) values (31, 31, 'PORTA');");
+            impianto.db_evt.ExecuteNoQuery("insert into tbl_eventi (data_evento, ora_evento, minuti_evento, id_dispositivo) values ('05.03.2021', 10, 30, 31);");
+            string descrizione = null;
+            using (Moduli.Ogni<FormStampaLog>(x => { descrizione = x.listaEventi.Single().DescrizioneDispositivo; x.Close(); }))
+            using (FormDatiInstallazione f = new FormDatiInstallazione { Impianto = impianto })
+                Moduli.Invoca(f, "btnStampaLog_Click");
+            Assert.Equal("PORTA", descrizione);
         }
     }
 }
