@@ -130,7 +130,7 @@ namespace NEXUS_NEW
         {
             try
             {
-                // Only a non-sender client completes the connection and starts the exchange.
+                // Only a non-sender client starts the exchange.
                 // connectDone is set before the request goes out, so StartClient returns while the
                 // reply is still pending.
                 if (!SenderClient)
@@ -153,10 +153,19 @@ namespace NEXUS_NEW
                             Receive(client);
                         }
                 }
+                else
+                {
+                    ((Socket)ar.AsyncState).EndConnect(ar);
+                }
             }
             catch (SocketException e)
             {
                 Console.WriteLine(e.ToString());
+                ((Socket)ar.AsyncState).Close();
+            }
+            finally
+            {
+                connectDone.Set();
             }
 
         }
@@ -224,6 +233,7 @@ namespace NEXUS_NEW
                             // which takes at least four 512-byte reads. Only command 1 starts a
                             // download; for any other value no further receive is posted.
                             CMD = Int32.Parse(state.sbuilder.ToString().Split(':')[0]);
+                            if (CMD != 1) CMD = 0;
                             if (CMD == 1)
                             {
                                 LEN_DATA = Int64.Parse(state.sbuilder.ToString().Split(':')[1]);
@@ -322,9 +332,9 @@ namespace NEXUS_NEW
                     }
                 }
             }
-            catch (SocketException resul)
+            catch (Exception resul)
             {
-                // On a socket error the file is closed and the message is handed to the form
+                // On an error the file is closed and the message is handed to the form
                 // through Errore and MessaggioErrore.
                 CMD = 0;
                 if (file != null)
