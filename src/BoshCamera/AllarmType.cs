@@ -52,7 +52,7 @@ namespace NEXUS_NEW.BoshCamera
 
         Similarity_search = 42,
 
-        Crowd_detection = 42,
+        Crowd_detection = 43,
 
 
         Flow_in_field = 44,
