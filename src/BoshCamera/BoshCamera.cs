@@ -739,16 +739,12 @@ namespace NEXUS_NEW.BoshCamera
             position += 1;
 
             hdr.Version = Convert.ToByte(packet[position] >> 4);
-            position += 1;
-
-            hdr.Rw = Convert.ToByte(packet[position] & 0xF0);
+            hdr.Rw = Convert.ToByte(packet[position] & 0x0F);
             position += 1;
 
 
             hdr.Continuation = Convert.ToByte(packet[position] >> 7);
-            position += 1;
-
-            hdr.Action = Convert.ToByte(packet[position] & 0x7F);
+            hdr.Action = Convert.ToByte((packet[position] >> 4) & 0x07);
             position += 1;
 
             hdr.Request_id = packet[position];
@@ -877,9 +873,7 @@ namespace NEXUS_NEW.BoshCamera
 
             hdr = init_rcp_header(hdr.Session_id, 0, RCPDefinitions.RCP_COMMAND_CONF_RCP_CLIENT_REGISTRATION, RCPDefinitions.RCP_COMMAND_MODE_READ, RCPDefinitions.RCP_DATA_TYPE_P_OCTET);
             hdr.Payload = payload.ToArray();
-            rcp_command(hdr);
-
-            return 0;
+            return rcp_command(hdr);
         }
 
         public int set_password(int level, byte[] password)
@@ -980,7 +974,7 @@ namespace NEXUS_NEW.BoshCamera
         /// </summary>
         public byte C { get { _C = (Get(_C_T_Action, 7)) ? (byte)1 : (byte)0; return _C; } }
         public byte T { get { _T = (Get(_C_T_Action, 6)) ? (byte)1 : (byte)0; return _T; } }
-        public byte FlagAction { get { byte Tmp = _C_T_Action; Set(Tmp, 7, false); Set(Tmp, 6, false); return Tmp; } }
+        public byte FlagAction { get { byte Tmp = _C_T_Action; Tmp = WithBit(Tmp, 7, false); Tmp = WithBit(Tmp, 6, false); return Tmp; } }
         public Action Azione { get; set; }
         public byte C_T_Action
         {
@@ -988,13 +982,13 @@ namespace NEXUS_NEW.BoshCamera
             {
                 byte Tmp = FlagAction;
                 if (C == 1)
-                    Set(Tmp, 7, true);
+                    Tmp = WithBit(Tmp, 7, true);
                 else
-                    Set(Tmp, 7, false);
+                    Tmp = WithBit(Tmp, 7, false);
                 if (T == 1)
-                    Set(Tmp, 6, true);
+                    Tmp = WithBit(Tmp, 6, true);
                 else
-                    Set(Tmp, 6, false);
+                    Tmp = WithBit(Tmp, 6, false);
                 return Tmp;
             }
             set { _C_T_Action = value; }
@@ -1012,7 +1006,7 @@ namespace NEXUS_NEW.BoshCamera
         {
             int index = 0;
             LenRCPP = (short)data.Length;
-            Tag = BitConverter.ToInt16(data, index); index += 0x02;
+            Tag = (short)((data[index] << 8) | data[index + 1]); index += 0x02;
             // Enum.Parse on a numeric string returns that value even when no DataType member
             // defines it.
             TypeData = (DataType)(Enum.Parse(typeof(DataType), data[index].ToString())); index += 0x01;
@@ -1020,10 +1014,10 @@ namespace NEXUS_NEW.BoshCamera
             Version_RW = data[index]; index += 0x01;
             C_T_Action = data[index]; index += 0x01;
             Reserved = data[index]; index += 0x01;
-            ClientId = BitConverter.ToInt16(data, index); index += 0x02;
-            SessionId = BitConverter.ToInt32(data, index); index += 0x04;
-            NumericDescriptorId = BitConverter.ToInt16(data, index); index += 0x02;
-            PayloadLength = BitConverter.ToInt16(data, index); index += 0x02;
+            ClientId = (short)((data[index] << 8) | data[index + 1]); index += 0x02;
+            SessionId = (data[index] << 24) | (data[index + 1] << 16) | (data[index + 2] << 8) | data[index + 3]; index += 0x04;
+            NumericDescriptorId = (short)((data[index] << 8) | data[index + 1]); index += 0x02;
+            PayloadLength = (short)((data[index] << 8) | data[index + 1]); index += 0x02;
         }
 
         public byte[] rcppToBuffer()
@@ -1044,6 +1038,9 @@ namespace NEXUS_NEW.BoshCamera
             byte[] c = BitConverter.GetBytes(SessionId);
             Array.Reverse(c);
             buffers.AddRange(c);
+            byte[] e = BitConverter.GetBytes(NumericDescriptorId);
+            Array.Reverse(e);
+            buffers.AddRange(e);
             byte[] d = BitConverter.GetBytes(PayloadLength);
             Array.Reverse(d);
             buffers.AddRange(d);
@@ -1097,6 +1094,11 @@ namespace NEXUS_NEW.BoshCamera
                 aByte = (byte)(aByte | (1 << pos));
             else
                 aByte = (byte)(aByte & ~(1 << pos));
+        }
+
+        private static byte WithBit(byte aByte, int pos, bool value)
+        {
+            return value ? (byte)(aByte | (1 << pos)) : (byte)(aByte & ~(1 << pos));
         }
         /// <summary>
         /// Gets the n-nth bit of a byte value
@@ -1172,8 +1174,8 @@ namespace NEXUS_NEW.BoshCamera
         public void fromBuffer(byte[] data)
         {
             int index = 0;
-            Id = BitConverter.ToInt16(TCPUtility.GetData(data, index, 2), 0); index += 0x02;
-            EntryLength = BitConverter.ToInt16(TCPUtility.GetData(data, index, 2), 0); index += 0x02;
+            Id = (short)((data[index] << 8) | data[index + 1]); index += 0x02;
+            EntryLength = (short)((data[index] << 8) | data[index + 1]); index += 0x02;
             Flag = data[index]; index += 0x01;
             Reserved = data[index]; index += 0x01;
             AllarmSource = data[index]; index += 0x01;
