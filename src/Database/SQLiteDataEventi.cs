@@ -163,14 +163,17 @@ namespace NEXUS_NEW.Database {
                 List<Evento> l = new List<Evento>();
                 string sql = "SELECT id,data_evento,ora_evento,minuti_evento,giorno_settimana,descrizione,id_tipo_evento,nome_tipo_evento,id_tipo_dispositivo,nome_tipo_dispositivo,id_dispositivo,descrizione_estesa,indirizzo,codice,blocco FROM tbl_eventi order by data_evento,ora_evento,minuti_evento DESC;";
                 SQLiteDataReader reader = ExecuteQuery(sql);
+                if(reader == null) {
+                    return null;
+                }
                 while(reader.Read()) {
                     Evento a = new Evento();
                     a.Id = reader.GetInt32(0);
-                    // The stored date text is split on '.' as day.month.year. For example,
+                    // The stored date text is split on '.' or '/' as day, month, year. For example,
                     // "05.03.2021" gives day 5, month 3, year 2021. Hour and minute come from
                     // their own columns.
                     string stringDate = reader.GetString(1);
-                    string[] substrings = stringDate.Split('.');
+                    string[] substrings = stringDate.Split('.', '/');
                     int year = int.Parse(substrings[2].ToString());
                     int month = int.Parse(substrings[1].ToString());
                     int day = int.Parse(substrings[0].ToString());
