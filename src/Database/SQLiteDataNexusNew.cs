@@ -1181,6 +1181,7 @@ namespace NEXUS_NEW.Database
                     c.CodicePin = rdr.GetValue(2).ToString();
                     c.Abilitato = rdr.GetBoolean(3);
                     c.IsGenerale = rdr.GetBoolean(4);
+                    c.CodiceAutomatico = rdr.GetBoolean(5);
                     c.CodiceScenario = rdr.GetBoolean(6);
                     c.Descrizione = rdr.IsDBNull(7) ? string.Empty : rdr.GetString(7);
                     c.CodiceApp = false;
