@@ -261,7 +261,11 @@ namespace NEXUS_NEW
                 }
                 catch { }
             }
-            catch { }
+            catch
+            {
+                MessageBox.Show("ERRORE CONNESSIONE SSH ALLA CENTRALE", "ERRORE", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                CloseForm();
+            }
         }
 
         /// <summary>
