@@ -66,7 +66,7 @@ namespace NEXUS_NEW
             {
                 FormNuovoBloccoLorroLia newBlocco = new FormNuovoBloccoLorroLia
                 {
-                    IdImpianto = 1,
+                    IdImpianto = this.IdImpianto,
                     impianto = this.impianto,
                     ListaDispositiviDisponibili = new List<Dispositivo>()
                 };
