@@ -729,13 +729,26 @@ namespace NEXUS_NEW
         {
             bool ret = false;
 
+            if (ListaCodici == null)
+            {
+                MessageBox.Show("Nessuna configurazione trovata.", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
             // Each box contributes its whole Text, so the PIN length follows the boxes. No box has
-            // a MaxLength, and an empty box shortens the PIN. Example: boxes "1", "2", "", "4"
-            // give "124"; boxes "1", "23", "4", "5" give "12345".
+            // a MaxLength, so boxes "1", "2", "", "4" give "124" and boxes "1", "23", "4", "5" give
+            // "12345". A PIN that is not four characters long is refused, as CaricaListaCodici
+            // reads four digits back.
             string CodMaster = tbxCodMaster_1_digit.Text + tbxCodMaster_2_digit.Text + tbxCodMaster_3_digit.Text + tbxCodMaster_4_digit.Text;
             string CodInst = tbxCodInstall_1_digit.Text + tbxCodInstall_2_digit.Text + tbxCodInstall_3_digit.Text + tbxCodInstall_4_digit.Text;
             string CodUtente = tbxCodUtente_1_digit.Text + tbxCodUtente_2_digit.Text + tbxCodUtente_3_digit.Text + tbxCodUtente_4_digit.Text;
             string CodProgSett = tbxCodProgSettimanale_1_digit.Text + tbxCodProgSettimanale_2_digit.Text + tbxCodProgSettimanale_3_digit.Text + tbxCodProgSettimanale_4_digit.Text;
+
+            if (CodMaster.Length != 4 || CodInst.Length != 4 || CodUtente.Length != 4 || CodProgSett.Length != 4)
+            {
+                MessageBox.Show("Valore inserito non valido", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             // All four entries are overwritten in memory before any update runs. After a failed
             // update, the list holds values that are not in the database.
