@@ -836,8 +836,8 @@ namespace NEXUS_NEW
             if (formImpostazioniRete.ShowDialog() == DialogResult.OK)
             {
                 // The reset message is sent only when the network dialog returns OK and reports
-                // Reset.
-                if (formImpostazioniRete.Reset)
+                // Reset, and only online, where mqtt exists.
+                if (formImpostazioniRete.Reset && AsynchronousClient.Online)
                 {
                     MessaggioResetReboot Msg = new MessaggioResetReboot();
                     if (!impianto.RemoteConnection)
