@@ -415,7 +415,7 @@ namespace NEXUS_NEW
         /// Handshake between the test thread and the reply handlers: cleared before each request
         /// and set by any routed reply.
         /// </summary>
-        private bool RxReady = false;
+        private volatile bool RxReady = false;
         private System.ComponentModel.IContainer components = null;
         private TextBox tbxTotaleDispositivi;
         private DataGridViewImageColumn Elimina;
@@ -942,6 +942,18 @@ namespace NEXUS_NEW
                         //attende stop
                     }
 
+                    MessagioCambioStato stato = new MessagioCambioStato();
+                    stato.Status = 16;
+                    if (!impianto.RemoteConnection)
+                    {
+                        mqtt.Publish(stato.ToJson(), "NEXUS/BUS/CENTRALE");
+                    }
+                    else
+                    {
+                        mqtt.Publish(stato.ToJson(), impianto.CodiceMaster);
+                    }
+                    TestDispositivi = false;
+
                     btnStartTestGenerale.Text = "Start Test Generale";
                     Indicetest = 0;
                     UpdateAttesa("");
@@ -1190,6 +1202,19 @@ namespace NEXUS_NEW
 
             }
 
+            MessagioCambioStato statoFine = new MessagioCambioStato();
+            statoFine.Status = 16;
+            if (!impianto.RemoteConnection)
+            {
+                mqtt.Publish(statoFine.ToJson(), "NEXUS/BUS/CENTRALE");
+            }
+            else
+            {
+                mqtt.Publish(statoFine.ToJson(), impianto.CodiceMaster);
+            }
+            Indicetest = 0;
+            TestDispositivi = false;
+            TestInCorso = false;
             UpdateAttesa("");
             // UpdateBtnTest is used because this runs on the test thread and the button belongs to
             // the UI thread.
@@ -1736,6 +1761,11 @@ namespace NEXUS_NEW
 
         private void btnRegistraDispositivi_Click(object sender, EventArgs e)
         {
+            if (mqtt == null)
+            {
+                MessageBox.Show("Funzione non disponibile offline", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             lblAttesa.Visible = true;
             if (ListaDispositivi.Count > 0)
             {
