@@ -82,8 +82,9 @@ namespace NEXUS_NEW
             mqtt = null;
 
             // Setting DialogResult while the form is loading closes a modally shown dialog once
-            // this handler returns.
-            this.DialogResult = DialogResult.OK;
+            // this handler returns. It stays OK only when a reply reached Process.
+            if (this.DialogResult != DialogResult.OK)
+                this.DialogResult = DialogResult.Cancel;
         }
 
         protected override void Dispose(bool disposing)
