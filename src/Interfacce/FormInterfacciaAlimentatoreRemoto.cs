@@ -147,6 +147,8 @@ namespace NEXUS_NEW.Interfacce
                     this.dispositivo.Config.type_bus = 0;
                     this.dispositivo.Descrizione = tbxDescrizione.Text;
 
+                    this.dispositivo.Config.id = this.dispositivo.IdConfigurazione;
+
                     // Because this runs inside the try, a database failure skips the publish
                     // without any message.
                     impianto.db.UpdateConfigurazione(this.dispositivo.Config);
@@ -646,6 +648,12 @@ namespace NEXUS_NEW.Interfacce
         {
             if (!MqttEnabled)
             {
+                byte nodeAddress;
+                if (!byte.TryParse(tbxInizialAddress.Text, out nodeAddress))
+                {
+                    MessageBox.Show("Indirizzo non valido", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    return;
+                }
                 // Counter and MsgTX are reset and timer1 started before the write, so the reply
                 // timeout counts from this send.
                 Counter = 0;
@@ -657,9 +665,8 @@ namespace NEXUS_NEW.Interfacce
                 // replies whose type_device is not 1.
                 tx_rx._confPar_in_ram.type_bus = 5;
                 tx_rx._confPar_in_ram.type_device = 1;
-                // byte.Parse throws FormatException on non-numeric text and OverflowException
-                // above 255. By that point the timer is already running.
-                tx_rx._confPar_in_ram.nodeAddress = byte.Parse(tbxInizialAddress.Text);
+                // The address text was checked as a byte before the timer was started.
+                tx_rx._confPar_in_ram.nodeAddress = nodeAddress;
                 tx_rx._confPar_in_ram.abilitato = (Byte)(chkAbilitato.Checked ? 1 : 0);
                 tx_rx._confPar_in_ram.stato = 0;
                 tx_rx._confPar_in_ram.tcommmin = (Byte)tbxValoreFiltroRete.Value;
@@ -673,7 +680,10 @@ namespace NEXUS_NEW.Interfacce
 
                 tx_rx.WriteMsgTx(tx_rx.msgTxRX);
                 // Write sends tx_rx.msgRW, so WriteMsgTx must run first to build it from msgTxRX.
-                portaSeriale.Write(tx_rx.msgRW, 0, tx_rx.msgRW.Length);
+                if (portaSeriale.IsOpen)
+                {
+                    portaSeriale.Write(tx_rx.msgRW, 0, tx_rx.msgRW.Length);
+                }
 
                 tbxInizialAddress.Text = tbxInizialAddress.Text;
             }
