@@ -749,6 +749,8 @@ namespace NEXUS_NEW.Interfacce
                 // key-read code 0x11 used by the key test.
                 m.funzione = 11;
                 this.tx_rx.WriteMsgTx(m);
+                if (!this.portaSeriale.IsOpen)
+                    return;
                 this.portaSeriale.Write(this.tx_rx.msgRW, 0, this.tx_rx.msgRW.Length);
                 this.Counter = 0;
                 this.MsgTX = true;
@@ -1234,8 +1236,8 @@ namespace NEXUS_NEW.Interfacce
             return _conf;
         }
         /// <summary>
-        /// Hex digits are not padded, so each byte gives one or two characters and "1|10|255"
-        /// becomes "1AFF". The length of the result varies with the byte values.
+        /// Each byte gives two hex digits, so "1|10|255" becomes "010AFF". The length of the
+        /// result is twice the number of bytes.
         /// </summary>
         private string HexFromData(string strDati)
         {
@@ -1244,7 +1246,7 @@ namespace NEXUS_NEW.Interfacce
             string[] dati = strDati.Split('|');
             for (int i = 0; i < dati.Length; i++)
             {
-                string hex = Convert.ToByte(dati[i]).ToString("X");
+                string hex = Convert.ToByte(dati[i]).ToString("X2");
 
                 str = str + hex;
             }
