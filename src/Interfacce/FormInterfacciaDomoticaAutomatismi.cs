@@ -411,12 +411,20 @@ namespace NEXUS_NEW.Interfacce
                 Messaggio msgTxRX = new Messaggio();
                 // The address box must hold 0–255. Otherwise byte.Parse throws before anything is
                 // sent.
-                msgTxRX.address = byte.Parse(tbxInizialAddress.Text);
-                msgTxRX.len = 0;
-                msgTxRX.funzione = 11;
+                try
+                {
+                    msgTxRX.address = byte.Parse(tbxInizialAddress.Text);
+                    msgTxRX.len = 0;
+                    msgTxRX.funzione = 11;
 
-                tx_rx.WriteMsgTx(msgTxRX);
-                portaSeriale.Write(tx_rx.msgRW, 0, tx_rx.msgRW.Length);
+                    tx_rx.WriteMsgTx(msgTxRX);
+                    portaSeriale.Write(tx_rx.msgRW, 0, tx_rx.msgRW.Length);
+                }
+                catch (Exception ex)
+                {
+                    UpdateLog(ex.Message, true);
+                    return;
+                }
                 Counter = 0;
                 MsgTX = true;
                 timer1.Enabled = true;
@@ -826,13 +834,17 @@ namespace NEXUS_NEW.Interfacce
             UpdateStatoLedConnesso(true);
 
             Console.WriteLine(json);
+            try
+            {
             MessaggioBus mess = JsonConvert.DeserializeObject<MessaggioBus>(json);
             switch (mess.funzione)
             {
                 case 0x0B:
                     // Config is replaced before the device-type check, so a reply with another
                     // type_device still overwrites it, but updates nothing on screen.
-                    dispositivo.Config = ConfigFromDataString(mess.dati);
+                    Configurazione ricevuta = ConfigFromDataString(mess.dati);
+                    if (ricevuta.nodeAddress != dispositivo.Config.nodeAddress) break;
+                    dispositivo.Config = ricevuta;
                     if (dispositivo.Config.type_device == 16) //messaggio dovuto alla commutazione di automatismi 
                     {
 
@@ -908,6 +920,11 @@ namespace NEXUS_NEW.Interfacce
                     break;
                 default:
                     break;
+            }
+            }
+            catch (Exception ex)
+            {
+                UpdateLog(ex.Message, true);
             }
         }
         /// <summary>
