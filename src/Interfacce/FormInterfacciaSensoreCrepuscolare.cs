@@ -65,9 +65,10 @@ namespace NEXUS_NEW.Interfacce
         {
             // The led starts offline. Any message that reaches Process switches it to online.
             UpdateStatoLedConnesso(false);
+            tbxDescrizione.Text = dispositivo.Descrizione;
+            tbxNota.Text = dispositivo.Nota;
             if (MqttEnabled)
             {
-                tbxDescrizione.Text = dispositivo.Descrizione;
 
                 mqtt = new Client();    // per il bus
 
@@ -150,6 +151,7 @@ namespace NEXUS_NEW.Interfacce
 
         private void btnConnetti_Click(object sender, EventArgs e)
         {
+            if (mqtt == null) return;
             // CicloAttivo is also the flag used by btnTestRele_Click_1. The other test button is
             // disabled while a cycle runs, so only the button that started it can stop it.
             if (!CicloAttivo)
@@ -204,6 +206,7 @@ namespace NEXUS_NEW.Interfacce
 
         private void btnTestRele_Click(object sender, EventArgs e)
         {
+            if (mqtt == null) return;
             if (!CicloAttivo)
             {
                 btnTestRele.Text = "Stop Test PIR";
@@ -305,8 +308,9 @@ namespace NEXUS_NEW.Interfacce
             dispositivo.Config.modatt = Convert.ToByte(dispositivo.Config.modatt | 0x02);
             // SelectedIndex maps to the combo items in order, from 0 for "NON ATTIVO" to 5 for
             // "ALTO". For example, "MEDIO" stores 3. With no selection the index is -1, and
-            // byte.Parse throws OverflowException.
-            dispositivo.Config.soglia = byte.Parse(cmbLivelloCrepuscolare.SelectedIndex.ToString());
+            // the current soglia is kept.
+            if (cmbLivelloCrepuscolare.SelectedIndex >= 0)
+                dispositivo.Config.soglia = byte.Parse(cmbLivelloCrepuscolare.SelectedIndex.ToString());
 
 
 
@@ -333,6 +337,7 @@ namespace NEXUS_NEW.Interfacce
             msg_bus.Destination = "CENTRALE";
             msg_bus.descrizione = "SET CONFIGURAZIONE INTERFACCIA DOMOTICA ILLUMINAZIONE";
 
+            if (mqtt == null) return;
             if (!impianto.RemoteConnection)
             {
                 mqtt.Publish(msg_bus.ToJson(), "NEXUS/BUS/CENTRALE"); // abbiamo già trasferito il centralino sull'impianto
@@ -803,6 +808,7 @@ namespace NEXUS_NEW.Interfacce
 
         private void btnTestRele_Click_1(object sender, EventArgs e)
         {
+            if (mqtt == null) return;
             // No control is wired to this handler. It mirrors btnConnetti_Click, using the
             // same CicloAttivo flag and the same STOP message to end the cycle.
             if (!CicloAttivo)
