@@ -298,6 +298,7 @@ namespace NEXUS_NEW.Interfacce
                 UpdateStatoLedConnesso(false);
                 Impianto im = ProviderDataNexusNew.GetImpiantoById(IdImpianto);
                 this.tbxDescrizione.Text = dispositivo.Descrizione;
+                this.tbxNota.Text = dispositivo.Nota;
                 this.mqtt = new Client();
 
                 List<string> ListaTopics = new List<string>();
@@ -358,6 +359,7 @@ namespace NEXUS_NEW.Interfacce
             else
             {
                 UpdateStatoLedConnesso(false);
+                this.timer1.Tick -= this.Timer1_Tick;
                 this.timer1.Tick += this.Timer1_Tick;
               
                 if (dispositivo == null)
@@ -564,6 +566,11 @@ namespace NEXUS_NEW.Interfacce
                     len = 0,
                     funzione = 11
                 };
+                if (!this.portaSeriale.IsOpen)
+                {
+                    MessageBox.Show("Errore apertura porta seriale", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
+                }
                 this.tx_rx.WriteMsgTx(msg);
                 this.portaSeriale.Write(this.tx_rx.msgRW, 0, this.tx_rx.msgRW.Length);
                 // Counting restarts only after the frame has been written.
@@ -686,7 +693,12 @@ namespace NEXUS_NEW.Interfacce
                         // The decoded config replaces dispositivo.Config and is also shared into
                         // tx_rx. A later save therefore sends back the device's own values for
                         // every field the form does not edit.
-                        dispositivo.Config = ConfigFromDataString(msg.dati);
+                        Configurazione ricevuta = ConfigFromDataString(msg.dati);
+                        if (ricevuta.nodeAddress != dispositivo.Config.nodeAddress)
+                        {
+                            return;
+                        }
+                        dispositivo.Config = ricevuta;
                         tx_rx._confPar_in_ram = dispositivo.Config;
                        
                         
