@@ -420,6 +420,7 @@ namespace NEXUS_NEW.Interfacce
                 catch
                 {
                     MessageBox.Show("Errore apertura porta seriale", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 Pausa = true;
                 Counter = 0;
@@ -1547,12 +1548,12 @@ namespace NEXUS_NEW.Interfacce
                 else
                 {
                     Counter = 0;
-                    // DiscardInBuffer and DiscardOutBuffer run before the IsOpen check, and
+                    // DiscardInBuffer and DiscardOutBuffer run inside the IsOpen check, because
                     // SerialPort needs an open port for both.
-                    this.portaSeriale.DiscardInBuffer();
-                    this.portaSeriale.DiscardOutBuffer();
                     if (portaSeriale.IsOpen)
                     {
+                        this.portaSeriale.DiscardInBuffer();
+                        this.portaSeriale.DiscardOutBuffer();
                         portaSeriale.Close();
 
                     }
@@ -1580,10 +1581,10 @@ namespace NEXUS_NEW.Interfacce
             }
             else
             {
-                this.portaSeriale.DiscardInBuffer();
-                this.portaSeriale.DiscardOutBuffer();
                 if (portaSeriale.IsOpen)
                 {
+                    this.portaSeriale.DiscardInBuffer();
+                    this.portaSeriale.DiscardOutBuffer();
                     portaSeriale.Close();
 
                 }
