@@ -87,6 +87,8 @@ public class AsynchronousCameraClient
 
             connectDone.Set();
             IsConnected = true;
+
+            Receive(client);
         }
         catch (Exception e)
         {
