@@ -102,6 +102,11 @@ namespace NEXUS_NEW.Server
             }
             catch (Exception)
             {
+                if (_listener != null)
+                    _listener.Close();
+                _listener = null;
+                _localIp = null;
+                _mcastIp = null;
             }
         }
         /// <summary>
@@ -231,9 +236,14 @@ namespace NEXUS_NEW.Server
             }
             catch (Exception e)
             {
-                // Any exception ends the loop and the thread, with only a console line and no
-                // disconnectd call.
+                // Any exception ends the loop and the thread. Unless Stop was called, a disconnect
+                // is reported and Start may be called again.
                 Console.WriteLine(e.Message); 
+                if (!_isStopped)
+                {
+                    _isStarted = false;
+                    disconnectd(e.Message);
+                }
             }
         }
         protected void receivedCallback(IAsyncResult ar)
@@ -253,8 +263,13 @@ namespace NEXUS_NEW.Server
             catch (Exception e)
             {
                 // After an error, BeginReceive is not called again, so asynchronous reception
-                // stops.
+                // stops; a disconnect is reported and StartAsync may be called again.
                 Console.WriteLine(this.GetType().Name + ".MulticastListener.receivedCallback() : ERROR->" + e.ToString());
+                if (!_isStopped)
+                {
+                    _isStarted = false;
+                    disconnectd(e.Message);
+                }
             }
         }
     }
