@@ -139,8 +139,8 @@ namespace NEXUS_NEW.Server
         {
             try
             {
-                // While stopped, the message is dropped silently and nothing is queued.
-                if (_isStopped)
+                // While stopped, or with no socket, the message is dropped silently and nothing is queued.
+                if (_isStopped || mcastSocket == null)
                 {
                     return;
                 }
@@ -161,7 +161,7 @@ namespace NEXUS_NEW.Server
         {
             try
             {
-                if (_isStopped)
+                if (_isStopped || mcastSocket == null)
                 {
                     return;
                 }
