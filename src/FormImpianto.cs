@@ -567,7 +567,17 @@ namespace NEXUS_NEW
 			// ResetFunction re-enables it, through UpdateStatusReset once the reboot command is
 			// sent.
 			btnReset.Enabled = false;
-			Thread thread = new Thread(() => ResetFunction());
+			// An unreachable panel makes Connect throw on this thread; the error is shown and the button
+			// enabled again, as FormAttesa does for the same upload.
+			Thread thread = new Thread(() =>
+			{
+				try { ResetFunction(); }
+				catch
+				{
+					MessageBox.Show("ERRORE CONNESSIONE SSH ALLA CENTRALE", "ERRORE", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+					UpdateStatusReset(Valore: true);
+				}
+			});
 			thread.Start();
 		}
 
