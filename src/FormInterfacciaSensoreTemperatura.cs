@@ -89,16 +89,22 @@ namespace NEXUS_NEW
                 else
                 {
                     Counter = 0;
-                    portaSeriale.DiscardInBuffer();
-                    portaSeriale.DiscardOutBuffer();
+                    if (portaSeriale.IsOpen)
+                    {
+                        portaSeriale.DiscardInBuffer();
+                        portaSeriale.DiscardOutBuffer();
+                    }
                     UpdateStatoLedConnesso(false);
                     timer1.Stop();
                 }
             }
             else
             {
-                portaSeriale.DiscardInBuffer();
-                portaSeriale.DiscardOutBuffer();
+                if (portaSeriale.IsOpen)
+                {
+                    portaSeriale.DiscardInBuffer();
+                    portaSeriale.DiscardOutBuffer();
+                }
                 timer1.Stop();
                 if (Counter < 10)
                 {
@@ -332,6 +338,7 @@ namespace NEXUS_NEW
                 catch
                 {
                     MessageBox.Show("Errore apertura porta seriale", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 Counter = 0;
@@ -818,6 +825,7 @@ namespace NEXUS_NEW
                 catch
                 {
                     MessageBox.Show("Errore apertura porta seriale", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 Counter = 0;

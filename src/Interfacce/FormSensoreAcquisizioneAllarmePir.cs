@@ -371,6 +371,7 @@ namespace NEXUS_NEW.Interfacce
                 catch
                 {
                     MessageBox.Show("Errore apertura porta seriale", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
                 }
 
                 // Pausa stops the polling loop from sending while the configuration write is
@@ -1068,10 +1069,10 @@ namespace NEXUS_NEW.Interfacce
                 else
                 {
                     Counter = 0;
-                    portaSeriale.DiscardInBuffer();
-                    portaSeriale.DiscardOutBuffer();
                     if (portaSeriale.IsOpen)
                     {
+                        portaSeriale.DiscardInBuffer();
+                        portaSeriale.DiscardOutBuffer();
                         portaSeriale.Close();
                     }
                     System.Threading.Thread.Sleep(500);
@@ -1094,10 +1095,10 @@ namespace NEXUS_NEW.Interfacce
             }
             else
             {
-                portaSeriale.DiscardInBuffer();
-                portaSeriale.DiscardOutBuffer();
                 if (portaSeriale.IsOpen)
                 {
+                    portaSeriale.DiscardInBuffer();
+                    portaSeriale.DiscardOutBuffer();
                     portaSeriale.Close();
                 }
                 System.Threading.Thread.Sleep(500);
