@@ -1016,7 +1016,9 @@ namespace NEXUS_NEW
             switch (m.funzione)
             {
                 case (byte)Funzione.GETCONF:
-                    dispositivo.Config = ConfigFromDataString(m.dati);
+                    Configurazione ricevuta = ConfigFromDataString(m.dati);
+                    if (ricevuta.nodeAddress != dispositivo.Config.nodeAddress) return;
+                    dispositivo.Config = ricevuta;
                     tx_rx._confPar_in_ram = dispositivo.Config;
                     // A reply from a device of another type clears MsgTX and leaves the on-screen
                     // controls untouched.

@@ -948,7 +948,9 @@ namespace NEXUS_NEW.Interfacce
                     // The stored configuration is replaced before the device-type check. A reply
                     // with type_device other than 1 still overwrites dispositivo.Config, while the
                     // early return leaves every control as it was and clears MsgTX.
-                    dispositivo.Config = this.ConfigFromDataString(Dati.dati);
+                    Configurazione ricevuta = this.ConfigFromDataString(Dati.dati);
+                    if (ricevuta.nodeAddress != dispositivo.Config.nodeAddress) return;
+                    dispositivo.Config = ricevuta;
                     tx_rx._confPar_in_ram = dispositivo.Config;
                     if (tx_rx._confPar_in_ram.type_device != 0x01)
                     {

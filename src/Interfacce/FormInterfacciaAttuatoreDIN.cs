@@ -944,7 +944,9 @@ namespace NEXUS_NEW.Interfacce
                 case 11:
                     // dispositivo.Config is replaced before type_device is checked, so a reply for
                     // another device type still overwrites it; only the screen update is skipped.
-                    dispositivo.Config = ConfigFromDataString(Messaggio.dati);
+                    Configurazione ricevuta = ConfigFromDataString(Messaggio.dati);
+                    if (ricevuta.nodeAddress != dispositivo.Config.nodeAddress) return;
+                    dispositivo.Config = ricevuta;
                     if (dispositivo.Config.type_device == 4)
                     {
                         tx_rx._confPar_in_ram = dispositivo.Config;

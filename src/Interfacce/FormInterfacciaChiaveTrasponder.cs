@@ -1053,7 +1053,9 @@ namespace NEXUS_NEW.Interfacce
                     // The reply replaces both the stored configuration and the serial copy before
                     // its own type is checked below, so a reply of another type still overwrites
                     // both.
-                    this.dispositivo.Config = ConfigFromDataString(messageBus.dati);
+                    Configurazione ricevuta = ConfigFromDataString(messageBus.dati);
+                    if (ricevuta.nodeAddress != this.dispositivo.Config.nodeAddress) return;
+                    this.dispositivo.Config = ricevuta;
                     this.tx_rx._confPar_in_ram = this.dispositivo.Config;
 
                     // Returning here also skips the impulsive-LED update at the end of the method.

@@ -955,7 +955,9 @@ namespace NEXUS_NEW.Interfacce
             switch (msg.funzione)
             {
                 case 11:
-                    dispositivo.Config = ConfigFromDataString(msg.dati);
+                    Configurazione ricevuta = ConfigFromDataString(msg.dati);
+                    if (ricevuta.nodeAddress != dispositivo.Config.nodeAddress) return;
+                    dispositivo.Config = ricevuta;
                     // Only replies from a type 7 device are applied. Other replies are ignored
                     // apart from the online indicator.
                     if (dispositivo.Config.type_device == 7)

@@ -752,7 +752,9 @@ namespace NEXUS_NEW.Interfacce
             switch (msgIn.funzione)
             {
                 case 11: //'Ricevuta configurazione dispositivo
-                    dispositivo.Config = ConfigFromDataString(msgIn.dati);
+                    Configurazione ricevuta = ConfigFromDataString(msgIn.dati);
+                    if (ricevuta.nodeAddress != dispositivo.Config.nodeAddress) return;
+                    dispositivo.Config = ricevuta;
                     // The received configuration is kept both on the device and in tx_rx before
                     // CheckFunzione runs. Only a type_device of 18 moves the form on. For any
                     // other value the form only clears MsgTX and sends nothing.

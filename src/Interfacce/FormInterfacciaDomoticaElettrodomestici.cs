@@ -300,7 +300,7 @@ namespace NEXUS_NEW.Interfacce
             {
                 case 0x0B:
                     Configurazione conf = FormInterfacciaDomoticaAutomatismi.ConfigFromDataString(mess.dati);
-                    if (conf.type_device == TypeDevice.Elettrodomestici)
+                    if (conf.type_device == TypeDevice.Elettrodomestici && conf.nodeAddress == dispositivo.Config.nodeAddress)
                     {
                         dispositivo.Config = conf;
                         AggiornaDati();

@@ -388,7 +388,9 @@ namespace NEXUS_NEW.Interfacce
                 // not the dusk sensor leaves the form showing its previous values.
                 case (byte)Funzione.GETCONF:  // GET CONFIGURAZIONE INTERFACCIA DOMOTICA ILLUMINAZIONE
                                                                             // Aggiorno la ram con i valori ricevuti dallo strato di comunicazione verso il bus centralino
-                    dispositivo.Config = ConfigFromDataString(msg_recive.dati);
+                    Configurazione ricevuta = ConfigFromDataString(msg_recive.dati);
+                    if (ricevuta.nodeAddress != dispositivo.Config.nodeAddress) return;
+                    dispositivo.Config = ricevuta;
                     tx_rx._confPar_in_ram = dispositivo.Config;
 
                     if (tx_rx._confPar_in_ram.type_device != Convert.ToByte(TypeDevice.Sensore_Crepuscolare))

@@ -886,7 +886,9 @@ namespace NEXUS_NEW.Interfacce
                 // 0x0B is 11, the same function code the read request sends, so this is the reply
                 // carrying the 22-field configuration.
                 case 0x0B:
-                    dispositivo.Config = ConfigFromDataString(msg.dati);
+                    Configurazione ricevuta = ConfigFromDataString(msg.dati);
+                    if (ricevuta.nodeAddress != dispositivo.Config.nodeAddress) return;
+                    dispositivo.Config = ricevuta;
                     tx_rx._confPar_in_ram = dispositivo.Config;
                     //0.TIPO DEVICE
                     if (tx_rx._confPar_in_ram.type_device == 3)

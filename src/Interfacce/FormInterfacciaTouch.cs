@@ -644,7 +644,9 @@ namespace NEXUS_NEW.Interfacce
 				// Replaces the stored configuration with the one read from the device. The
 				// checkboxes below still come from dispositivo.RequestEnabled and EventEnabled,
 				// not from the received bytes.
-				dispositivo.Config = ConfigFromDataString(messaggioBus.dati);
+				Configurazione ricevuta = ConfigFromDataString(messaggioBus.dati);
+				if (ricevuta.nodeAddress != dispositivo.Config.nodeAddress) return;
+				dispositivo.Config = ricevuta;
 				AggiornaIndirizzoIp(dispositivo.Config.ipaddress);
 				tx_rx._confPar_in_ram = dispositivo.Config;
 				if (tx_rx._confPar_in_ram.type_device == 35)

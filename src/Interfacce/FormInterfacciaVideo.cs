@@ -554,7 +554,9 @@ namespace NEXUS_NEW.Interfacce
                     {
                         // Form updates go through the Aggiorna* helpers, which switch to the UI
                         // thread when needed.
-                        dispositivo.Config = ConfigFromDataString(msg.dati);
+                        Configurazione ricevuta = ConfigFromDataString(msg.dati);
+                        if (ricevuta.nodeAddress != dispositivo.Config.nodeAddress) return;
+                        dispositivo.Config = ricevuta;
                         AggiornaIndirizzoIp(dispositivo.Config.ipaddress);
                         tx_rx._confPar_in_ram = dispositivo.Config;
 

@@ -257,6 +257,7 @@ namespace NEXUS_NEW.Interfacce
                 case 0x0B:
                     Configurazione conf = FormInterfacciaDomoticaAutomatismi.ConfigFromDataString(msg.dati);
                     if (conf.type_device != dispositivo.Config.type_device) return;
+                    if (conf.nodeAddress != dispositivo.Config.nodeAddress) return;
                     string[] campi = msg.dati.Split('|');
                     dispositivo.Config = conf;
                     AggiornaDati(campi.Length > 25 ? string.Join(".", campi, 22, 4) : null);

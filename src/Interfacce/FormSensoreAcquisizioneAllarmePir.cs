@@ -1246,9 +1246,11 @@ namespace NEXUS_NEW.Interfacce
                 case (Int32)Funzione.GETCONF:
 
                                 // dispositivo.Config is replaced before the type check below. A
-                                // reply for another device type still overwrites it. Replies are
-                                // filtered by device type only; the node address is not compared.
-                                dispositivo.Config = ConfigFromDataString(deserializedPerson.dati);
+                                // reply from another node is dropped; one for another device type
+                                // from this node still overwrites it.
+                                Configurazione ricevuta = ConfigFromDataString(deserializedPerson.dati);
+                                if (ricevuta.nodeAddress != dispositivo.Config.nodeAddress) return;
+                                dispositivo.Config = ricevuta;
                                 if (dispositivo.Config.type_device != (Byte)(TypeDevice.Sensore_Pir))
                                 {
                                     this.MsgTX = false;

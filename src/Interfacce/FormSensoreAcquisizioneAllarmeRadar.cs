@@ -740,6 +740,7 @@ namespace NEXUS_NEW.Interfacce
                         MsgTX = false;
                         return;
                     }
+                    if (conf.nodeAddress != dispositivo.Config.nodeAddress) return;
                     dispositivo.Config = conf;
 
                     tx_rx._confPar_in_ram = dispositivo.Config;
