@@ -401,6 +401,7 @@ namespace NEXUS_NEW.Interfacce
             if (MqttEnabled)
             {
                 tbxDescrizione.Text = dispositivo.Descrizione;
+                tbxNota.Text = dispositivo.Nota;
 
                 // Istanzio classe MQTT
                 mqtt = new Client();

@@ -529,6 +529,7 @@ namespace NEXUS_NEW.Interfacce
                 // with dispositivo.
                 Impianto imp = ProviderDataNexusNew.GetImpiantoById(this.IdImpianto);
                 tbxDescrizione.Text = dispositivo.Descrizione;
+                tbxNota.Text = dispositivo.Nota;
                 mqtt = new Client();
                 List<string> Sottoscrizioni = new List<string>();
 

@@ -300,6 +300,7 @@ namespace NEXUS_NEW.Interfacce
 				UpdateStatoLedConnesso(false);
 				Impianto impiantoById = ProviderDataNexusNew.GetImpiantoById(IdImpianto);
 				tbxDescrizione.Text = dispositivo.Descrizione;
+				tbxNota.Text = dispositivo.Nota;
 				mqtt = new Client();
 				List<string> list = new List<string>();
 				// A local connection subscribes to one topic on the internal address. A remote one

@@ -184,6 +184,7 @@ namespace NEXUS_NEW.Interfacce
                 UpdateStatoLedConnesso(false);
                 Impianto imp = NEXUS_NEW.Database.ProviderDataNexusNew.GetImpiantoById(IdImpianto);
                 tbxDescrizione.Text = dispositivo.Descrizione;
+                tbxNota.Text = dispositivo.Nota;
                 tbxMacAddress.Text = string.IsNullOrEmpty(dispositivo.MacAddresss) ? "00:00:00:00:00:00" : dispositivo.MacAddresss;
                 tbxIndirizzoIp.Text = string.IsNullOrEmpty(dispositivo.IpAddresss) ? "0.0.0.0" : dispositivo.IpAddresss;
                 tbxGateway.Text = string.IsNullOrEmpty(dispositivo.Gateway) ? "0.0.0.0" : dispositivo.Gateway;
