@@ -321,6 +321,7 @@ namespace NEXUS_NEW.Interfacce
                     dispositivo.Config.terminazione = 0;
                 }
                 dispositivo.Descrizione = tbxDescrizione.Text;
+                dispositivo.Config.id = dispositivo.IdConfigurazione;
                 impianto.db.UpdateConfigurazione(dispositivo.Config);
                 impianto.db.UpdateDispositivo(dispositivo);
                 msg.dati = ConfigToDataString(dispositivo.Config);
@@ -482,6 +483,7 @@ namespace NEXUS_NEW.Interfacce
             if (MqttEnabled == false)
             {
                 UpdateStatoLedConnesso(false);
+                timer1.Tick -= new EventHandler(Timer1_Tick);
                 timer1.Tick += new EventHandler(Timer1_Tick);
                 //Caricamento
                 if (dispositivo == null)

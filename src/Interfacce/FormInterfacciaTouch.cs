@@ -349,6 +349,7 @@ namespace NEXUS_NEW.Interfacce
 				}
 			}
 			UpdateStatoLedConnesso(false);
+			timer1.Tick -= Timer1_Tick;
 			timer1.Tick += Timer1_Tick;
 			if (dispositivo == null)
 			{

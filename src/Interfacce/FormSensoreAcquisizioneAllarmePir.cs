@@ -686,6 +686,7 @@ namespace NEXUS_NEW.Interfacce
                     dispositivo.Descrizione = this.tbxDescrizione.Text;
 
 
+                    dispositivo.Config.id = this.dispositivo.IdConfigurazione;
                     impianto.db.UpdateConfigurazione(dispositivo.Config);
 
 

@@ -1190,6 +1190,7 @@ namespace NEXUS_NEW.Interfacce
                     dispositivo.Config.autoesclusione = Convert.ToByte(0); //Disabilitata
                     dispositivo.Config.terminazione = chkTerminazione.Checked ? Convert.ToByte(1) : Convert.ToByte(0);
                     dispositivo.Descrizione = tbxDescrizione.Text;
+                    dispositivo.Config.id = dispositivo.IdConfigurazione;
                     impianto.db.UpdateConfigurazione(dispositivo.Config);
                     impianto.db.UpdateDispositivo(dispositivo);
 
