@@ -23,6 +23,21 @@ namespace NEXUS_NEW.Tests
         }
 
         [Fact]
+        public void CodiceDiSistemaConUnaCifraVuotaNonSiSalva()
+        {
+            Impianto impianto = TestDb.NuovoImpianto(911);
+            string master = impianto.db.GetListaCodiciDiAccessoImpianto(impianto.Id)[0].CodicePin;
+            using (Moduli.Ogni<Form>(Moduli.ChiudiMessaggio))
+            using (FormCodiciDiSistema f = new FormCodiciDiSistema { impianto = impianto })
+            {
+                f.Show();
+                Moduli.Campo<Control>(f, "tbxCodMaster_4_digit").Text = "";
+                Moduli.Invoca(f, "btnSalvaModifiche_Click");
+            }
+            Assert.Equal(master, impianto.db.GetListaCodiciDiAccessoImpianto(impianto.Id)[0].CodicePin);
+        }
+
+        [Fact]
         public void CodiceEliminatoPortaViaLeSueFasceOrarie()
         {
             Impianto impianto = TestDb.NuovoImpianto(910);
