@@ -55,8 +55,8 @@ namespace NEXUS_NEW
             this.btnAggiungiBloccoLorroLia.Enabled = false;
             this.btnAggiungiBloccoLorroLia.Enabled = true;
             this.ListaBlocchiLorroLia = this.impianto.db.GetListaBlocchiLorroLiaImpianto(this.IdImpianto);
-            this.bloccoLorroLiaBindingSource.DataSource = (object)this.ListaBlocchiLorroLia;
-            this.dgvListaBlocchiLorroLia.DataSource = (object)this.bloccoLorroLiaBindingSource;
+            this.bloccoLorroLiaBindingSource.DataSource = this.ListaBlocchiLorroLia;
+            this.dgvListaBlocchiLorroLia.DataSource = this.bloccoLorroLiaBindingSource;
             this.dgvListaBlocchiLorroLia.Refresh();
         }
 
@@ -73,7 +73,7 @@ namespace NEXUS_NEW
                 // Only devices whose Config.type_bus is above 3 are offered. In that set, tpdevice
                 // 3 and 4 are always added. Any other device is added only when
                 // VerificaAssociazioneDispositivoBlocco returns true for its Id.
-                List<Dispositivo> list = Enumerable.ToList<Dispositivo>((IEnumerable<Dispositivo>)this.impianto.db.GetListaDispositiviImpianto(this.IdImpianto).FindAll((Predicate<Dispositivo>) (x => x.Config.type_bus > 3)));
+                List<Dispositivo> list = this.impianto.db.GetListaDispositiviImpianto(this.IdImpianto).FindAll(x => x.Config.type_bus > 3);
                 foreach (Dispositivo dev in list)
                 {
                     if (dev.tpdevice != 4 && dev.tpdevice != 3)
@@ -89,8 +89,8 @@ namespace NEXUS_NEW
                 // The list is read again from the database and rebound instead of patched, so the
                 // grid shows what was stored.
                 this.ListaBlocchiLorroLia = this.impianto.db.GetListaBlocchiLorroLiaImpianto(this.IdImpianto);
-                this.bloccoLorroLiaBindingSource.DataSource = (object)this.ListaBlocchiLorroLia;
-                this.dgvListaBlocchiLorroLia.DataSource = (object)this.bloccoLorroLiaBindingSource;
+                this.bloccoLorroLiaBindingSource.DataSource = this.ListaBlocchiLorroLia;
+                this.dgvListaBlocchiLorroLia.DataSource = this.bloccoLorroLiaBindingSource;
                 this.dgvListaBlocchiLorroLia.Refresh();
             }
             else
@@ -102,7 +102,7 @@ namespace NEXUS_NEW
             // Without an initialized configuration, every cell click only shows this warning.
             if (!this.impianto.Inizializzato)
             {
-                int num = (int)MessageBox.Show("Nessuna configurazione trovata.", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show("Nessuna configurazione trovata.", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             else
             {
@@ -119,8 +119,8 @@ namespace NEXUS_NEW
                         // Deletion runs on the first click, with no confirmation.
                         this.impianto.db.DeleteBloccoLorroLia(dataBoundItem.Id);
                         this.ListaBlocchiLorroLia = this.impianto.db.GetListaBlocchiLorroLiaImpianto(this.IdImpianto);
-                        this.bloccoLorroLiaBindingSource.DataSource = (object)this.ListaBlocchiLorroLia;
-                        this.dgvListaBlocchiLorroLia.DataSource = (object)this.bloccoLorroLiaBindingSource;
+                        this.bloccoLorroLiaBindingSource.DataSource = this.ListaBlocchiLorroLia;
+                        this.dgvListaBlocchiLorroLia.DataSource = this.bloccoLorroLiaBindingSource;
                         this.dgvListaBlocchiLorroLia.Refresh();
                         break;
                     case 4:
@@ -130,8 +130,8 @@ namespace NEXUS_NEW
                         dataBoundItem.Abilitato = !dataBoundItem.Abilitato;
                         this.impianto.db.UpdateBloccoLorroLia(dataBoundItem);
                         this.ListaBlocchiLorroLia = this.impianto.db.GetListaBlocchiLorroLiaImpianto(this.IdImpianto);
-                        this.bloccoLorroLiaBindingSource.DataSource = (object)this.ListaBlocchiLorroLia;
-                        this.dgvListaBlocchiLorroLia.DataSource = (object)this.bloccoLorroLiaBindingSource;
+                        this.bloccoLorroLiaBindingSource.DataSource = this.ListaBlocchiLorroLia;
+                        this.dgvListaBlocchiLorroLia.DataSource = this.bloccoLorroLiaBindingSource;
                         this.dgvListaBlocchiLorroLia.Refresh();
                         break;
                     case 5:
@@ -144,7 +144,7 @@ namespace NEXUS_NEW
                         };
                         // Same device filter as in the add handler. Change both together so adding
                         // and editing offer the same devices.
-                        List<Dispositivo> list = Enumerable.ToList<Dispositivo>((IEnumerable<Dispositivo>)this.impianto.db.GetListaDispositiviImpianto(this.IdImpianto).FindAll((Predicate<Dispositivo>) (x => x.Config.type_bus > 3)));
+                        List<Dispositivo> list = this.impianto.db.GetListaDispositiviImpianto(this.IdImpianto).FindAll(x => x.Config.type_bus > 3);
                         foreach (Dispositivo dev in list)
                         {
                             if (dev.tpdevice != 4 && dev.tpdevice != 3)
@@ -162,8 +162,8 @@ namespace NEXUS_NEW
                             // saved, but the object keeps any changes until the list is reloaded.
                             this.impianto.db.UpdateBloccoLorroLia(dataBoundItem);
                             this.ListaBlocchiLorroLia = this.impianto.db.GetListaBlocchiLorroLiaImpianto(this.IdImpianto);
-                            this.bloccoLorroLiaBindingSource.DataSource = (object)this.ListaBlocchiLorroLia;
-                            this.dgvListaBlocchiLorroLia.DataSource = (object)this.bloccoLorroLiaBindingSource;
+                            this.bloccoLorroLiaBindingSource.DataSource = this.ListaBlocchiLorroLia;
+                            this.dgvListaBlocchiLorroLia.DataSource = this.bloccoLorroLiaBindingSource;
                             this.dgvListaBlocchiLorroLia.Refresh();
                             break;
                         }
@@ -242,7 +242,7 @@ namespace NEXUS_NEW
             this.dgvListaBlocchiLorroLia.AutoGenerateColumns = false;
             this.dgvListaBlocchiLorroLia.ColumnHeadersHeight = 30;
             this.dgvListaBlocchiLorroLia.Columns.AddRange((DataGridViewColumn)this.idDataGridViewTextBoxColumn1, (DataGridViewColumn)this.idImpiantoDataGridViewTextBoxColumn1, (DataGridViewColumn)this.descrizioneDataGridViewTextBoxColumn1, (DataGridViewColumn)this.EliminaLorroLia, (DataGridViewColumn)this.abilitatoDataGridViewCheckBoxColumn1, (DataGridViewColumn)this.ModificaBloccoLorroLia);
-            this.dgvListaBlocchiLorroLia.DataSource = (object)this.bloccoLorroLiaBindingSource;
+            this.dgvListaBlocchiLorroLia.DataSource = this.bloccoLorroLiaBindingSource;
             this.dgvListaBlocchiLorroLia.EditMode = DataGridViewEditMode.EditOnEnter;
             this.dgvListaBlocchiLorroLia.GridStyles.Style = DataGridViewStyle.List;
             this.dgvListaBlocchiLorroLia.GridStyles.StyleBackground = PaletteBackStyle.GridBackgroundList;
@@ -299,7 +299,7 @@ namespace NEXUS_NEW
             this.ModificaBloccoLorroLia.Resizable = DataGridViewTriState.True;
             this.ModificaBloccoLorroLia.SortMode = DataGridViewColumnSortMode.Automatic;
             this.ModificaBloccoLorroLia.Width = 60;
-            this.bloccoLorroLiaBindingSource.DataSource = (object)typeof(BloccoLorroLia);
+            this.bloccoLorroLiaBindingSource.DataSource = typeof(BloccoLorroLia);
             this.btnIndietro.ButtonStyle = ButtonStyle.Standalone;
             this.btnIndietro.Location = new System.Drawing.Point(12, 415);
             this.btnIndietro.Name = "btnIndietro";
