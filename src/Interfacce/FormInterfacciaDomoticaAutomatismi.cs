@@ -836,91 +836,91 @@ namespace NEXUS_NEW.Interfacce
             Console.WriteLine(json);
             try
             {
-            MessaggioBus mess = JsonConvert.DeserializeObject<MessaggioBus>(json);
-            switch (mess.funzione)
-            {
-                case 0x0B:
-                    // Config is replaced before the device-type check, so a reply with another
-                    // type_device still overwrites it, but updates nothing on screen.
-                    Configurazione ricevuta = ConfigFromDataString(mess.dati);
-                    if (ricevuta.nodeAddress != dispositivo.Config.nodeAddress) break;
-                    dispositivo.Config = ricevuta;
-                    if (dispositivo.Config.type_device == 16) //messaggio dovuto alla commutazione di automatismi 
-                    {
+                MessaggioBus mess = JsonConvert.DeserializeObject<MessaggioBus>(json);
+                switch (mess.funzione)
+                {
+                    case 0x0B:
+                        // Config is replaced before the device-type check, so a reply with another
+                        // type_device still overwrites it, but updates nothing on screen.
+                        Configurazione ricevuta = ConfigFromDataString(mess.dati);
+                        if (ricevuta.nodeAddress != dispositivo.Config.nodeAddress) break;
+                        dispositivo.Config = ricevuta;
+                        if (dispositivo.Config.type_device == 16) //messaggio dovuto alla commutazione di automatismi 
+                        {
 
-                        tx_rx._confPar_in_ram = dispositivo.Config;
-                        dispositivo.Config = tx_rx._confPar_in_ram;
-                        AggiornaInizialAddress(dispositivo.FisicalAddress);
-                        tx_rx.CheckFunzione();
-                        if (this.dispositivo.RequestEnabled)
-                        {
-                            AggiornaAbilitazione(1);
+                            tx_rx._confPar_in_ram = dispositivo.Config;
+                            dispositivo.Config = tx_rx._confPar_in_ram;
+                            AggiornaInizialAddress(dispositivo.FisicalAddress);
+                            tx_rx.CheckFunzione();
+                            if (this.dispositivo.RequestEnabled)
+                            {
+                                AggiornaAbilitazione(1);
+                            }
+                            else
+                            {
+                                AggiornaAbilitazione(0);
+                            }
+                            if (this.dispositivo.EventEnabled)
+                            {
+                                AggiornaDisbilitazione(1);
+                            }
+                            else
+                            {
+                                AggiornaDisbilitazione(0);
+                            }
+                            if (tx_rx._confPar_in_ram.terminazione == 1)
+                            {
+                                AggiornaTerminazione(1);
+                            }
+                            else
+                            {
+                                AggiornaTerminazione(0);
+                            }
+                            // stato 0 = both relays off, 1 = open relay, 2 = close relay. Any other
+                            // value leaves the lamps as they were.
+                            switch (tx_rx._confPar_in_ram.stato)
+                            {
+                                case 0:
+                                    UpdateStatoLedRele(false);
+                                    UpdateStatoLedReleChiudi(false);
+                                    break;
+                                case 1:
+                                    UpdateStatoLedRele(true);
+                                    UpdateStatoLedReleChiudi(false);
+                                    break;
+                                case 2:
+                                    UpdateStatoLedRele(false);
+                                    UpdateStatoLedReleChiudi(true);
+                                    break;
+                            }
+                            bool fCorsa = tx_rx._confPar_in_ram.led_red_blynk == 1 ? true : false;          // stato fine corsa led rosso
+                            AggiornaLedFineCorsa(fCorsa);
+                            AggiornaTmin(tx_rx._confPar_in_ram.tcommmin);
+                            AggiornaTsec(tx_rx._confPar_in_ram.tcommsec);
+                            // Same formula as the form's total, for example tcommmin 1, tcommsec 30
+                            // gives 90.
+                            AggiornaTotaleTempo((tx_rx._confPar_in_ram.tcommmin * 60) + tx_rx._confPar_in_ram.tcommsec);
+                            UpdateLog(BufferFromDataString(mess.dati), true);
+                            // Clearing this lets timer1 report online on its next tick.
+                            MsgTX = false;
                         }
-                        else
-                        {
-                            AggiornaAbilitazione(0);
-                        }
-                        if (this.dispositivo.EventEnabled)
-                        {
-                            AggiornaDisbilitazione(1);
-                        }
-                        else
-                        {
-                            AggiornaDisbilitazione(0);
-                        }
-                        if (tx_rx._confPar_in_ram.terminazione == 1)
-                        {
-                            AggiornaTerminazione(1);
-                        }
-                        else
-                        {
-                            AggiornaTerminazione(0);
-                        }
-                        // stato 0 = both relays off, 1 = open relay, 2 = close relay. Any other
-                        // value leaves the lamps as they were.
-                        switch (tx_rx._confPar_in_ram.stato)
-                        {
-                            case 0:
-                                UpdateStatoLedRele(false);
-                                UpdateStatoLedReleChiudi(false);
-                                break;
-                            case 1:
-                                UpdateStatoLedRele(true);
-                                UpdateStatoLedReleChiudi(false);
-                                break;
-                            case 2:
-                                UpdateStatoLedRele(false);
-                                UpdateStatoLedReleChiudi(true);
-                                break;
-                        }
-                        bool fCorsa = tx_rx._confPar_in_ram.led_red_blynk == 1 ? true : false;          // stato fine corsa led rosso
-                        AggiornaLedFineCorsa(fCorsa);
-                        AggiornaTmin(tx_rx._confPar_in_ram.tcommmin);
-                        AggiornaTsec(tx_rx._confPar_in_ram.tcommsec);
-                        // Same formula as the form's total, for example tcommmin 1, tcommsec 30
-                        // gives 90.
-                        AggiornaTotaleTempo((tx_rx._confPar_in_ram.tcommmin * 60) + tx_rx._confPar_in_ram.tcommsec);
-                        UpdateLog(BufferFromDataString(mess.dati), true);
-                        // Clearing this lets timer1 report online on its next tick.
-                        MsgTX = false;
-                    }
 
-                    break;
-                case 0x08:
-                    Console.WriteLine("Comando SETCONF eseguito correttamente");
-                    UpdateLog("RX : SETCONF ESEGUITO CORRETTAMENTE", true);
-                    break;
-                // Plain acknowledgements are logged only on a local connection.
-                case 0x00:
-                    if (!impianto.RemoteConnection)
-                    {
-                        Console.WriteLine("Comando eseguito correttamente");
-                        UpdateLog("RX : COMMANDO ESEGUITO CORRETTAMENTE", true);
-                    }
-                    break;
-                default:
-                    break;
-            }
+                        break;
+                    case 0x08:
+                        Console.WriteLine("Comando SETCONF eseguito correttamente");
+                        UpdateLog("RX : SETCONF ESEGUITO CORRETTAMENTE", true);
+                        break;
+                    // Plain acknowledgements are logged only on a local connection.
+                    case 0x00:
+                        if (!impianto.RemoteConnection)
+                        {
+                            Console.WriteLine("Comando eseguito correttamente");
+                            UpdateLog("RX : COMMANDO ESEGUITO CORRETTAMENTE", true);
+                        }
+                        break;
+                    default:
+                        break;
+                }
             }
             catch (Exception ex)
             {
