@@ -310,7 +310,7 @@ namespace NEXUS_NEW.Interfacce
             // "ALTO". For example, "MEDIO" stores 3. With no selection the index is -1, and
             // the current soglia is kept.
             if (cmbLivelloCrepuscolare.SelectedIndex >= 0)
-                dispositivo.Config.soglia = byte.Parse(cmbLivelloCrepuscolare.SelectedIndex.ToString());
+                dispositivo.Config.soglia = (byte)cmbLivelloCrepuscolare.SelectedIndex;
 
 
 
