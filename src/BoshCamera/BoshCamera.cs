@@ -974,7 +974,7 @@ namespace NEXUS_NEW.BoshCamera
         /// </summary>
         public byte C { get { _C = (Get(_C_T_Action, 7)) ? (byte)1 : (byte)0; return _C; } }
         public byte T { get { _T = (Get(_C_T_Action, 6)) ? (byte)1 : (byte)0; return _T; } }
-        public byte FlagAction { get { byte Tmp = _C_T_Action; Tmp = WithBit(Tmp, 7, false); Tmp = WithBit(Tmp, 6, false); return Tmp; } }
+        public byte FlagAction { get { byte Tmp = _C_T_Action; Tmp = Set(Tmp, 7, false); Tmp = Set(Tmp, 6, false); return Tmp; } }
         public Action Azione { get; set; }
         public byte C_T_Action
         {
@@ -982,13 +982,13 @@ namespace NEXUS_NEW.BoshCamera
             {
                 byte Tmp = FlagAction;
                 if (C == 1)
-                    Tmp = WithBit(Tmp, 7, true);
+                    Tmp = Set(Tmp, 7, true);
                 else
-                    Tmp = WithBit(Tmp, 7, false);
+                    Tmp = Set(Tmp, 7, false);
                 if (T == 1)
-                    Tmp = WithBit(Tmp, 6, true);
+                    Tmp = Set(Tmp, 6, true);
                 else
-                    Tmp = WithBit(Tmp, 6, false);
+                    Tmp = Set(Tmp, 6, false);
                 return Tmp;
             }
             set { _C_T_Action = value; }
@@ -1088,17 +1088,14 @@ namespace NEXUS_NEW.BoshCamera
         /// <param name="aByte">Byte to change</param>
         /// <param name="pos">position of the bit</param>
         /// <param name="value">new value of the bit</param>
-        public static void Set(byte aByte, int pos, bool value)
+        /// <returns>the byte with that bit set or cleared</returns>
+        public static byte Set(byte aByte, int pos, bool value)
         {
             if (value)
                 aByte = (byte)(aByte | (1 << pos));
             else
                 aByte = (byte)(aByte & ~(1 << pos));
-        }
-
-        private static byte WithBit(byte aByte, int pos, bool value)
-        {
-            return value ? (byte)(aByte | (1 << pos)) : (byte)(aByte & ~(1 << pos));
+            return aByte;
         }
         /// <summary>
         /// Gets the n-nth bit of a byte value
