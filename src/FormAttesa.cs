@@ -182,7 +182,7 @@ namespace NEXUS_NEW
         {
             try
             {
-                using (SftpClient client = new SftpClient(impianto.strIpInternalAddress, 554, "root", ""))
+                using (SftpClient client = new SftpClient(impianto.strIpInternalAddress, 554, Properties.Settings.Default.SshUtente, Properties.Settings.Default.SshPassword))
                 {
                     client.Connect();
 
@@ -213,7 +213,7 @@ namespace NEXUS_NEW
                     client.Dispose();
                 }
 
-                using (SshClient client = new SshClient(impianto.strIpInternalAddress, 554, "root", ""))
+                using (SshClient client = new SshClient(impianto.strIpInternalAddress, 554, Properties.Settings.Default.SshUtente, Properties.Settings.Default.SshPassword))
                 {
                     client.Connect();
 

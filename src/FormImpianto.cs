@@ -587,7 +587,7 @@ namespace NEXUS_NEW
 		/// </summary>
 		private void ResetFunction()
 		{
-			using (SftpClient sftpClient = new SftpClient(impianto.strIpInternalAddress, 554, "root", ""))
+			using (SftpClient sftpClient = new SftpClient(impianto.strIpInternalAddress, 554, Properties.Settings.Default.SshUtente, Properties.Settings.Default.SshPassword))
 			{
 				sftpClient.Connect();
 				using (FileStream input = File.OpenRead(Application.StartupPath + "\\db\\nexus.sqlite"))
@@ -607,7 +607,7 @@ namespace NEXUS_NEW
 				sftpClient.Disconnect();
 				sftpClient.Dispose();
 			}
-			using (SshClient sshClient = new SshClient(impianto.strIpInternalAddress, 554, "root", ""))
+			using (SshClient sshClient = new SshClient(impianto.strIpInternalAddress, 554, Properties.Settings.Default.SshUtente, Properties.Settings.Default.SshPassword))
 			{
 				sshClient.Connect();
 				// The shell stream sends commands without waiting for their output. The two-second

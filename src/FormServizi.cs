@@ -107,7 +107,7 @@ namespace NEXUS_NEW
             // When RemoteConnection is true, the button does nothing.
             if (this.impianto.RemoteConnection == false)
             {
-                using (SftpClient client = new SftpClient(impianto.strIpInternalAddress, 554, "root", ""))
+                using (SftpClient client = new SftpClient(impianto.strIpInternalAddress, 554, Properties.Settings.Default.SshUtente, Properties.Settings.Default.SshPassword))
                 {
                     client.Connect();
 
@@ -147,7 +147,7 @@ namespace NEXUS_NEW
                     client.Dispose();
                 }
 
-                using (SshClient sshClient = new SshClient(impianto.strIpInternalAddress, 554, "root", ""))
+                using (SshClient sshClient = new SshClient(impianto.strIpInternalAddress, 554, Properties.Settings.Default.SshUtente, Properties.Settings.Default.SshPassword))
                 {
                     sshClient.Connect();
                     ShellStream ss = sshClient.CreateShellStream(string.Empty, 0, 0, 0, 0, 2048);
@@ -172,7 +172,7 @@ namespace NEXUS_NEW
 
         private void btnDiableGPRS_Click(object sender, EventArgs e)
         {
-            using (SshClient sshClient = new SshClient(impianto.strIpInternalAddress, 554, "root", ""))
+            using (SshClient sshClient = new SshClient(impianto.strIpInternalAddress, 554, Properties.Settings.Default.SshUtente, Properties.Settings.Default.SshPassword))
             {
                 sshClient.Connect();
                 ShellStream ss = sshClient.CreateShellStream(string.Empty, 0, 0, 0, 0, 2048);
@@ -214,7 +214,7 @@ namespace NEXUS_NEW
                 sw.Dispose();
             }
 
-            using (SftpClient client = new SftpClient(impianto.strIpInternalAddress, 554, "root", ""))
+            using (SftpClient client = new SftpClient(impianto.strIpInternalAddress, 554, Properties.Settings.Default.SshUtente, Properties.Settings.Default.SshPassword))
             {
                 client.Connect();
 
@@ -232,7 +232,7 @@ namespace NEXUS_NEW
                 client.Dispose();
             }
 
-            using (SshClient sshClient = new SshClient(impianto.strIpInternalAddress, 554, "root", ""))
+            using (SshClient sshClient = new SshClient(impianto.strIpInternalAddress, 554, Properties.Settings.Default.SshUtente, Properties.Settings.Default.SshPassword))
             {
                 sshClient.Connect();
                 ShellStream ss = sshClient.CreateShellStream(string.Empty, 0, 0, 0, 0, 2048);

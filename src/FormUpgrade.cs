@@ -57,7 +57,7 @@ namespace NEXUS_NEW
             {
                 if (!Reboot)
                 {
-                    using (SftpClient client = new SftpClient(host, 554, "root", ""))
+                    using (SftpClient client = new SftpClient(host, 554, Properties.Settings.Default.SshUtente, Properties.Settings.Default.SshPassword))
                     using (FileStream fs = File.OpenRead(tbxFile.Text))
                     {
                         client.Connect();
@@ -65,7 +65,7 @@ namespace NEXUS_NEW
                         client.Disconnect();
                     }
                 }
-                using (SshClient client = new SshClient(host, 554, "root", ""))
+                using (SshClient client = new SshClient(host, 554, Properties.Settings.Default.SshUtente, Properties.Settings.Default.SshPassword))
                 {
                     client.Connect();
                     // As FormImpianto's reset: the output is never read, each pause is the only

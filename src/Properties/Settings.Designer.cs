@@ -55,5 +55,23 @@ namespace NEXUS_NEW.Properties {
                 return ((string)(this["ServerRegistrazione"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("root")]
+        public string SshUtente {
+            get {
+                return ((string)(this["SshUtente"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SshPassword {
+            get {
+                return ((string)(this["SshPassword"]));
+            }
+        }
     }
 }
