@@ -406,6 +406,12 @@ namespace NEXUS_NEW
             catch (SocketException SE)
             {
                 System.Console.WriteLine(SE.ToString());
+                Connected = false;
+                Online = false;
+            }
+            finally
+            {
+                connectDone.Set();
             }
 
         }

@@ -94,6 +94,12 @@ namespace NEXUS_NEW.Tests
                 }
             }
             Assert.NotEmpty(impianto.db.GetListaDispositiviImpianto(impianto.Id));
+
+            // a panel that refuses the connection: the download returns and the program stays offline
+            impianto.strIpPubblicAddress = impianto.strIpInternalAddress = "127.0.0.2";
+            Assert.True(System.Threading.Tasks.Task.Run(() => AsynchronousClient.StartClient(impianto, false, "")).Wait(5000));
+            System.Threading.Thread.Sleep(1000);
+            Assert.False(AsynchronousClient.Online);
         }
     }
 }
