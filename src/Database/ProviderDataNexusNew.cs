@@ -432,7 +432,7 @@ namespace NEXUS_NEW.Database {
         /// </summary>
         /// <returns></returns>
         public static CodiciDiAccesso GetCodiceDiAccessoByChiaveRfid(string Code) {
-            return m_provider.GetCodiceDiAccessoByCode(Code);
+            return m_provider.GetCodiceDiAccessoByChiaveRfid(Code);
         }
 
         /// <summary>
