@@ -2565,13 +2565,12 @@ namespace NEXUS_NEW.Database
                 {
                     Evento b = new Evento();
                     b.Id = rdr.GetInt32(0);
-                    // data_evento is read as yy-MM-dd text. The parts are split on '-' and 2000 is
-                    // added to the year part, so a stored year part of 24 becomes 2024. Hour and
-                    // minutes come from their own columns, and seconds are always 0.
-                    string[] dat = rdr.GetString(1).Split('-');
-                    int yy = int.Parse(dat[0].ToString())+2000;
+                    // data_evento is read as the dd/MM/yyyy text AddEvento writes, split on '/'.
+                    // Hour and minutes come from their own columns, and seconds are always 0.
+                    string[] dat = rdr.GetString(1).Split('/');
+                    int yy = int.Parse(dat[2].ToString());
                     int mm = int.Parse(dat[1].ToString());
-                    int dd = int.Parse(dat[2].ToString());
+                    int dd = int.Parse(dat[0].ToString());
                     int Ora = rdr.GetInt32(2);
                     int Minuti = rdr.GetInt32(3);
                     b.GiornoSettimana= rdr.GetInt32(4);

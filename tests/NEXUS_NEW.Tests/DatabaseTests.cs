@@ -52,6 +52,14 @@ namespace NEXUS_NEW.Tests
         }
 
         [Fact]
+        public void EventoAggiuntoSiRilegge()
+        {
+            Impianto impianto = TestDb.NuovoImpianto(9003);
+            impianto.db.AddEvento(new Evento() { DataEvento = new DateTime(2024, 3, 5), OraEvento = 8, MinutiEvento = 30, NomeTipoEvento = "ALLARME", NomeTipoDispositivo = "PIR" });
+            Assert.Equal(new DateTime(2024, 3, 5, 8, 30, 0), Assert.Single(impianto.db.GetListaEventi()).DataEvento);
+        }
+
+        [Fact]
         public void TemplateHaLeRigheLettePerPosizione()
         {
             Impianto impianto = TestDb.NuovoImpianto(9002);
