@@ -301,7 +301,7 @@ namespace NEXUS_NEW
             string[] data = strDati.Split('|');
             for (int i = 0; i < data.Length; i++)
             {
-                strrist += System.Convert.ToByte(data[i]).ToString("X");
+                strrist += System.Convert.ToByte(data[i]).ToString("X2");
             }
             return strrist;
         }
@@ -320,8 +320,8 @@ namespace NEXUS_NEW
             {
                 case (int)Funzione.GETKEY:
                     {
-                        // Each field of dati is a decimal byte written as hex with no zero
-                        // padding, so "12|255" becomes "C" + "FF" = "CFF" = 3327. A field outside
+                        // Each field of dati is a decimal byte written as two hex digits, so
+                        // "18|3" becomes "12" + "03" = "1203" = 4611. A field outside
                         // 0–255 or not numeric throws here, and Process does not catch it.
                         string strrisp = HexFromData(Pm.dati);
                         long num = System.Convert.ToInt64(strrisp,16);

@@ -38,6 +38,22 @@ namespace NEXUS_NEW.Tests
         }
 
         [Fact]
+        public void ChiaveLettaSiAssociaAlCodiceConIlSuoNumero()
+        {
+            Impianto impianto = TestDb.NuovoImpianto(912);
+            impianto.strIpInternalAddress = "127.0.0.1";
+            CodiciDiAccesso codice = impianto.db.GetListaCodiciDiAccessoImpianto(impianto.Id)[2];
+            using (Moduli.Ogni<Form>(x => { if (x.GetType().Name == "MessageBoxForm") x.DialogResult = DialogResult.Yes; }))
+            using (FormGestioneChiaviCodiceDiSicurezza f = new FormGestioneChiaviCodiceDiSicurezza { impianto = impianto, IdImpianto = impianto.Id, Codice = codice })
+            {
+                f.Show();
+                // bytes 18 and 3: "1203", not the "123" of bytes 1 and 35
+                f.Process("{\"MSG\":\"CMD_DEVICE\",\"funzione\":17,\"dati\":\"18|3\"}");
+            }
+            Assert.Contains("4611", impianto.db.GetListaChiaviByIdCodice(codice.Id).ConvertAll(x => x.CodiceChiave));
+        }
+
+        [Fact]
         public void CodiceEliminatoPortaViaLeSueFasceOrarie()
         {
             Impianto impianto = TestDb.NuovoImpianto(910);
