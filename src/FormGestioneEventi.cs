@@ -430,6 +430,9 @@ namespace NEXUS_NEW
                     UpdateListaEventi(ListaEventiCentrale);
                     MessaggioDeleteEvento messaggioDeleteEvento = new MessaggioDeleteEvento();
                     messaggioDeleteEvento.IdEvento = eventoDaEliminare.Id;
+                    // Offline no MQTT client was created, so only the local copy loses the event.
+                    if (this.mqtt == null)
+                        return;
                     if (impianto.RemoteConnection == false)
                     {
                         this.mqtt.Publish(messaggioDeleteEvento.ToJson(), "NEXUS/BUS/CENTRALE");

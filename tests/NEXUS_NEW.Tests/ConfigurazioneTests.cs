@@ -15,12 +15,22 @@ namespace NEXUS_NEW.Tests
             TestDb.NuoviEventi(impianto);
             impianto.db_evt.ExecuteNoQuery("insert into tbl_eventi (data_evento, ora_evento, minuti_evento, id_dispositivo) values ('05.03.2021', 10, 30, 1), ('06.03.2021', 11, 0, 1);");
             int elencati = -1;
-            using (Moduli.Ogni<FormGestioneEventi>(x => { elencati = Moduli.Campo<BindingSource>(x, "eventoBindingSource").Count; Moduli.Invoca(x, "btnIndietro_Click"); }))
+            System.Exception errore = null;
+            using (Moduli.Ogni<FormGestioneEventi>(x =>
+            {
+                elencati = Moduli.Campo<BindingSource>(x, "eventoBindingSource").Count;
+                // offline, the delete image of the first row
+                try { x.GetType().GetMethod("dgvListaEventi_CellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(x, new object[] { x, new DataGridViewCellEventArgs(0, 0) }); }
+                catch (System.Exception e) { errore = e; }
+                Moduli.Invoca(x, "btnIndietro_Click");
+            }))
             using (FormConfigurazione f = new FormConfigurazione { impianto = impianto })
             {
                 Moduli.Invoca(f, "btnStoricoEventi_Click");
             }
             Assert.Equal(2, elencati);
+            Assert.Null(errore);
+            Assert.Single(impianto.db_evt.GetListaEventi());
             Assert.NotEmpty(impianto.db.GetListaTerminaliTelefoniciImpianto());
         }
 
