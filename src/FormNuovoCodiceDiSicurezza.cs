@@ -1069,10 +1069,10 @@ namespace NEXUS_NEW
                 MessageBox.Show("Errore inserimento nuovo codice." + Environment.NewLine + "Verificare i dati inseriti e riprovare", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
-            else if (impianto.db.GetCodiceDiAccessoByCode(GeneraCodice()).Id > 0 && Codice.Id == 0)
+            else if (impianto.db.GetCodiceDiAccessoByCode(GeneraCodice()).Id > 0 && impianto.db.GetCodiceDiAccessoByCode(GeneraCodice()).Id != Codice.Id)
             {
-                // An existing code with the same PIN blocks only a new code (Id 0). While editing,
-                // this check does not apply, even if the PIN belongs to another code.
+                // An existing code with the same PIN blocks the save unless it is the code being
+                // edited.
                 MessageBox.Show("Codice " + GeneraCodice() + " già esistente" + Environment.NewLine + "Modificare il codice e riprovare", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }

@@ -23,6 +23,23 @@ namespace NEXUS_NEW.Tests
         }
 
         [Fact]
+        public void CodiceModificatoNonPrendeIlPinDiUnAltroCodice()
+        {
+            Impianto impianto = TestDb.NuovoImpianto(913);
+            string master = impianto.db.GetListaCodiciDiAccessoImpianto(impianto.Id)[0].CodicePin;
+            int id = impianto.db.AddCodiceAccesso(new CodiciDiAccesso { CodicePin = "4321", Descrizione = "PORTA", Abilitato = true });
+            using (Moduli.Ogni<Form>(Moduli.ChiudiMessaggio))
+            using (FormNuovoCodiceDiSicurezza f = new FormNuovoCodiceDiSicurezza { impianto = impianto, Codice = impianto.db.GetCodiceDiAccessoById(id) })
+            {
+                Moduli.Invoca(f, "FormNuovoCodiceDiSicurezza_Load");
+                for (int i = 1; i <= 4; i++)
+                    Moduli.Campo<Control>(f, "tbxCod_" + i + "_digit").Text = master.Substring(i - 1, 1);
+                Moduli.Invoca(f, "btnConferma_Click");
+            }
+            Assert.Equal("4321", impianto.db.GetCodiceDiAccessoById(id).CodicePin);
+        }
+
+        [Fact]
         public void CodiceDiSistemaConUnaCifraVuotaNonSiSalva()
         {
             Impianto impianto = TestDb.NuovoImpianto(911);
