@@ -88,7 +88,7 @@ namespace NEXUS_NEW.Oggetti
         /// </summary>
         private ushort rCPPortField;
 
-        private byte hTTPPortField;
+        private ushort hTTPPortField;
 
         private ushort hTTPSPortField;
 
@@ -299,7 +299,7 @@ namespace NEXUS_NEW.Oggetti
             }
         }
 
-        public byte HTTPPort
+        public ushort HTTPPort
         {
             get
             {

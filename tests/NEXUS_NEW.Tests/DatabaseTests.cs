@@ -84,5 +84,12 @@ namespace NEXUS_NEW.Tests
             uart.WriteMsgTx(setsta);
             Assert.Equal(new byte[] { 0x01, 0x05, 0x00, 0x07, 0x01, 0x50, 0x1B }, uart.msgRW);
         }
+
+        [Fact]
+        public void DescrizioneDellaTelecameraConLaPortaHttp8080()
+        {
+            string xml = "<root xmlns=\"OEMExt50:device-1-0\"><device><HTTPPort>8080</HTTPPort></device></root>";
+            Assert.Equal(8080, new NEXUS_NEW.BoshCamera.DetectCameraResponse_2(xml).DeviceInfo.device.HTTPPort);
+        }
     }
 }
