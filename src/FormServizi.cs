@@ -109,7 +109,15 @@ namespace NEXUS_NEW
             {
                 using (SftpClient client = new SftpClient(impianto.strIpInternalAddress, 554, Properties.Settings.Default.SshUtente, Properties.Settings.Default.SshPassword))
                 {
-                    client.Connect();
+                    try
+                    {
+                        client.Connect();
+                    }
+                    catch
+                    {
+                        MessageBox.Show("ERRORE CONNESSIONE SSH ALLA CENTRALE", "ERRORE", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                        return;
+                    }
 
                     // OpenRead throws if the file is missing, so an empty file is created here.
                     // The panel then gets an empty gprs.dat.
@@ -174,7 +182,15 @@ namespace NEXUS_NEW
         {
             using (SshClient sshClient = new SshClient(impianto.strIpInternalAddress, 554, Properties.Settings.Default.SshUtente, Properties.Settings.Default.SshPassword))
             {
-                sshClient.Connect();
+                try
+                {
+                    sshClient.Connect();
+                }
+                catch
+                {
+                    MessageBox.Show("ERRORE CONNESSIONE SSH ALLA CENTRALE", "ERRORE", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    return;
+                }
                 ShellStream ss = sshClient.CreateShellStream(string.Empty, 0, 0, 0, 0, 2048);
                 try
                 {
@@ -216,7 +232,15 @@ namespace NEXUS_NEW
 
             using (SftpClient client = new SftpClient(impianto.strIpInternalAddress, 554, Properties.Settings.Default.SshUtente, Properties.Settings.Default.SshPassword))
             {
-                client.Connect();
+                try
+                {
+                    client.Connect();
+                }
+                catch
+                {
+                    MessageBox.Show("ERRORE CONNESSIONE SSH ALLA CENTRALE", "ERRORE", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    return;
+                }
 
                 using (FileStream fs = File.OpenRead(Application.StartupPath + "\\quectel.sh"))
                 {
