@@ -109,15 +109,8 @@ namespace NEXUS_NEW
             {
                 using (SftpClient client = new SftpClient(impianto.strIpInternalAddress, 554, Properties.Settings.Default.SshUtente, Properties.Settings.Default.SshPassword))
                 {
-                    try
-                    {
-                        client.Connect();
-                    }
-                    catch
-                    {
-                        MessageBox.Show("ERRORE CONNESSIONE SSH ALLA CENTRALE", "ERRORE", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    if (!Connetti(client))
                         return;
-                    }
 
                     // OpenRead throws if the file is missing, so an empty file is created here.
                     // The panel then gets an empty gprs.dat.
@@ -178,19 +171,30 @@ namespace NEXUS_NEW
             }
         }
 
+        /// <summary>
+        /// Connects the SSH or SFTP client; when the panel can't be reached the error is shown and
+        /// false is returned.
+        /// </summary>
+        private bool Connetti(Renci.SshNet.BaseClient client)
+        {
+            try
+            {
+                client.Connect();
+                return true;
+            }
+            catch
+            {
+                MessageBox.Show("ERRORE CONNESSIONE SSH ALLA CENTRALE", "ERRORE", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return false;
+            }
+        }
+
         private void btnDiableGPRS_Click(object sender, EventArgs e)
         {
             using (SshClient sshClient = new SshClient(impianto.strIpInternalAddress, 554, Properties.Settings.Default.SshUtente, Properties.Settings.Default.SshPassword))
             {
-                try
-                {
-                    sshClient.Connect();
-                }
-                catch
-                {
-                    MessageBox.Show("ERRORE CONNESSIONE SSH ALLA CENTRALE", "ERRORE", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                if (!Connetti(sshClient))
                     return;
-                }
                 ShellStream ss = sshClient.CreateShellStream(string.Empty, 0, 0, 0, 0, 2048);
                 try
                 {
@@ -232,15 +236,8 @@ namespace NEXUS_NEW
 
             using (SftpClient client = new SftpClient(impianto.strIpInternalAddress, 554, Properties.Settings.Default.SshUtente, Properties.Settings.Default.SshPassword))
             {
-                try
-                {
-                    client.Connect();
-                }
-                catch
-                {
-                    MessageBox.Show("ERRORE CONNESSIONE SSH ALLA CENTRALE", "ERRORE", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                if (!Connetti(client))
                     return;
-                }
 
                 using (FileStream fs = File.OpenRead(Application.StartupPath + "\\quectel.sh"))
                 {
