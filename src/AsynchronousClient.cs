@@ -408,6 +408,15 @@ namespace NEXUS_NEW
                 System.Console.WriteLine(SE.ToString());
                 Connected = false;
                 Online = false;
+                // An upload cut short releases the file and starts the next one from its first byte,
+                // and the restore window shows why it stopped.
+                READED_DATA = 0;
+                if (SenderClient && streamFile != null) streamFile.Close();
+                if (formRipristino != null)
+                {
+                    formRipristino.Connesso = false;
+                    formRipristino.UpdateLabelProgress(SE.Message);
+                }
             }
             finally
             {
@@ -638,6 +647,8 @@ namespace NEXUS_NEW
                 }
                 else
                 {
+                    // The panel closed the connection: the next session starts again from its text reply.
+                    CMD = 0;
                     if (file != null)
                     {
                         streamFile.Close();

@@ -331,6 +331,12 @@ namespace NEXUS_NEW
                         }                        
                     }
                 }
+                else if (CMD == 2)
+                {
+                    // The panel closed the connection before the announced size was reached:
+                    // the catch below closes the file and puts CMD back to 0.
+                    throw new IOException("Connessione chiusa dalla centrale");
+                }
             }
             catch (Exception resul)
             {

@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using NEXUS_NEW.Database;
 using Xunit;
@@ -100,6 +104,43 @@ namespace NEXUS_NEW.Tests
             Assert.True(System.Threading.Tasks.Task.Run(() => AsynchronousClient.StartClient(impianto, false, "")).Wait(5000));
             System.Threading.Thread.Sleep(1000);
             Assert.False(AsynchronousClient.Online);
+        }
+
+        [Fact]
+        public void RipristinoInviaTuttoIlDatabaseAncheDopoUnInvioInterrotto()
+        {
+            Impianto impianto = TestDb.NuovoImpianto(915);
+            impianto.strIpInternalAddress = "127.0.0.3";
+            byte[] db = File.ReadAllBytes(impianto.PathDb);
+            // the first upload is cut after 4 KB with a reset, the second is read whole
+            int invii = 0;
+            List<byte> ricevuti = new List<byte>();
+            using (Socket centrale = TestDb.Centrale9999(s =>
+            {
+                byte[] b = new byte[4096];
+                int n = s.Receive(b);
+                if (n == 0) return;
+                string testo = Encoding.ASCII.GetString(b, 0, n);
+                int fine = "SETDBLEN:".Length;
+                while (fine < n && char.IsDigit(testo[fine])) fine++;
+                long attesi = long.Parse(testo.Substring(9, fine - 9));
+                List<byte> dati = new List<byte>(b.Skip(fine).Take(n - fine));
+                bool taglia = Interlocked.Increment(ref invii) == 1;
+                while (dati.Count < (taglia ? 4096 : attesi) && (n = s.Receive(b)) > 0) dati.AddRange(b.Take(n));
+                if (taglia) s.LingerState = new LingerOption(true, 0);
+                else lock (ricevuti) ricevuti.AddRange(dati);
+            }).Server)
+            using (FormRipristinoCentrale f = new FormRipristinoCentrale { Impianto = impianto, formImpianto = new FormImpianto { impianto = impianto } })
+            {
+                f.Show();
+                Label esito = Moduli.Campo<Label>(f, "lblProgress");
+                Moduli.Campo<Button>(f, "btnConnessionePrivata").PerformClick();
+                // the cut upload is shown in red with the socket's error
+                DispositiviTests.Attendi(() => invii == 1 && esito.ForeColor == System.Drawing.Color.Red);
+                Moduli.Campo<Button>(f, "btnConnessionePrivata").PerformClick();
+                DispositiviTests.Attendi(() => f.DialogResult == DialogResult.OK);
+            }
+            lock (ricevuti) Assert.Equal(db, ricevuti.ToArray());
         }
     }
 }

@@ -1,5 +1,12 @@
+using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
 using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using NEXUS_NEW.Stampa;
 using Xunit;
@@ -32,6 +39,40 @@ namespace NEXUS_NEW.Tests
             Assert.Null(errore);
             Assert.Single(impianto.db_evt.GetListaEventi());
             Assert.NotEmpty(impianto.db.GetListaTerminaliTelefoniciImpianto());
+        }
+
+        [Fact]
+        public void StoricoEventiScaricaIlLogDellaCentraleDopoUnTrasferimentoInterrotto()
+        {
+            Impianto impianto = TestDb.NuovoImpianto(914);
+            TestDb.NuoviEventi(impianto);
+            impianto.db_evt.ExecuteNoQuery("insert into tbl_eventi (data_evento, ora_evento, minuti_evento, id_dispositivo) values ('05.03.2021', 10, 30, 1), ('06.03.2021', 11, 0, 1);");
+            impianto.FreeDatabaseEventi();
+            byte[] log = File.ReadAllBytes(impianto.PathDbEventi);
+            impianto.strIpInternalAddress = "127.0.0.3";
+            // the first session closes after half the file, the second sends it whole
+            int sessioni = 0;
+            using (Socket centrale = TestDb.Centrale9999(s =>
+            {
+                byte[] b = new byte[64];
+                s.Receive(b);
+                s.Send(Encoding.ASCII.GetBytes("1:" + log.Length));
+                s.Receive(b);
+                s.Send(log, Interlocked.Increment(ref sessioni) == 1 ? log.Length / 2 : log.Length, SocketFlags.None);
+            }).Server)
+            {
+                foreach (int attesi in new[] { -1, 2 })
+                    using (FormGestioneEventi f = new FormGestioneEventi { impianto = impianto })
+                    {
+                        // the download that the form's Load starts online
+                        IntPtr finestra = f.Handle;
+                        f.GetType().GetMethod("bwDownload_DoWork", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, new DoWorkEventArgs(null) });
+                        if (attesi < 0)
+                            DispositiviTests.Attendi(() => f.Errore && AsynchronousEventClient.CMD == 0 && !AsynchronousEventClient.streamFile.CanWrite);
+                        else
+                            DispositiviTests.Attendi(() => Moduli.Campo<BindingSource>(f, "eventoBindingSource").Count == attesi);
+                    }
+            }
         }
 
         [Fact]

@@ -1,6 +1,9 @@
 using System;
 using System.Data.SQLite;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Windows.Forms;
 using NEXUS_NEW.Database;
 using Xunit;
@@ -65,6 +68,29 @@ namespace NEXUS_NEW.Tests
             Crea(Path.Combine(Dir, "nexus_new.db"), "nexus_new.sql");
             ProviderDataNexusNew.PathDb = null;
             ProviderDataNexusNew.Refresh();
+        }
+
+        /// <summary>
+        /// A panel's TCP 9999 on 127.0.0.3 (the stand-in holds 127.0.0.1): each connection, the
+        /// connect buttons' ping included, goes to sessione on a thread of its own.
+        /// </summary>
+        public static TcpListener Centrale9999(Action<Socket> sessione)
+        {
+            TcpListener server = new TcpListener(IPAddress.Parse("127.0.0.3"), 9999);
+            server.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        Socket s = server.AcceptSocket();
+                        new Thread(() => { try { sessione(s); } catch { } finally { s.Close(); } }) { IsBackground = true }.Start();
+                    }
+                }
+                catch { }
+            }) { IsBackground = true }.Start();
+            return server;
         }
 
         static void Crea(string path, string schema)
