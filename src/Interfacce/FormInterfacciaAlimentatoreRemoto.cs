@@ -837,7 +837,8 @@ namespace NEXUS_NEW.Interfacce
 
         /// <summary>
         /// Toggles the test cycle on CicloAttivo. Start publishes a test request for this node;
-        /// stop publishes the state-change message that is also sent on close.
+        /// stop publishes the state-change message that is also sent on close. Without MqttEnabled
+        /// at load there is no client, and the cycle only toggles on the form.
         /// </summary>
         private void btnConnetti_Click(object sender, EventArgs e)
         {
@@ -862,11 +863,11 @@ namespace NEXUS_NEW.Interfacce
 
                 if (!impianto.RemoteConnection)
                 {
-                    mqtt.Publish(messaggioTest.ToJson(), "NEXUS/BUS/CENTRALE");
+                    mqtt?.Publish(messaggioTest.ToJson(), "NEXUS/BUS/CENTRALE");
                 }
                 else
                 {
-                    mqtt.Publish(messaggioTest.ToJson(), impianto.CodiceMaster);
+                    mqtt?.Publish(messaggioTest.ToJson(), impianto.CodiceMaster);
                 }
 
                 CicloAttivo = true;
@@ -885,11 +886,11 @@ namespace NEXUS_NEW.Interfacce
 
                 if (!impianto.RemoteConnection)
                 {
-                    mqtt.Publish(messaggioCambioStato.ToJson(), "NEXUS/BUS/CENTRALE");
+                    mqtt?.Publish(messaggioCambioStato.ToJson(), "NEXUS/BUS/CENTRALE");
                 }
                 else
                 {
-                    mqtt.Publish(messaggioCambioStato.ToJson(), impianto.CodiceMaster);
+                    mqtt?.Publish(messaggioCambioStato.ToJson(), impianto.CodiceMaster);
                 }
 
                 btnIndietro.Enabled = true;

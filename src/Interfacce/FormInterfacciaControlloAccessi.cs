@@ -470,6 +470,25 @@ namespace NEXUS_NEW.Interfacce
         }
 
         /// <summary>
+        /// A serial send needs an address that is a byte and the port that the load opened; otherwise
+        /// the reason is shown and nothing is sent.
+        /// </summary>
+        private bool SerialePronta()
+        {
+            if (!byte.TryParse(tbxInizialAddress.Text, out _))
+            {
+                MessageBox.Show("Indirizzo non valido", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return false;
+            }
+            if (!portaSeriale.IsOpen)
+            {
+                MessageBox.Show("Errore apertura porta seriale", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
         /// In serial mode this sends a configuration request (function 11, no data) and starts the
         /// reply timeout. In MQTT mode it toggles the test cycle.
         /// </summary>
@@ -477,9 +496,9 @@ namespace NEXUS_NEW.Interfacce
         {
             if (!MqttEnabled)
             {
+                if (!SerialePronta()) return;
                 UpdateStatoLedConnesso(false);
                 Messaggio msg = new Messaggio();
-                // Byte.Parse throws on empty, non-numeric or over-255 text in the address box.
                 msg.address = Byte.Parse(tbxInizialAddress.Text);
                 msg.len = 0;
                 msg.funzione = 11;
@@ -706,6 +725,7 @@ namespace NEXUS_NEW.Interfacce
         {
             if (!MqttEnabled)
             {
+                if (!SerialePronta()) return;
                 Counter = 0;
                 MsgTX = true;
                 timer1.Enabled = true;
@@ -750,8 +770,7 @@ namespace NEXUS_NEW.Interfacce
                 // Function 0x08 is the configuration write. Process logs its acknowledgement as
                 // SETCONF.
                 tx_rx.msgTxRX.funzione = 0x08;
-                // The address was already parsed as a byte above, so anything outside 0..255 has
-                // thrown before this line.
+                // The address was already checked as a byte above, so it is within 0..255.
                 tx_rx.msgTxRX.address = Int16.Parse(tbxInizialAddress.Text);
                 tx_rx.WriteMsgTx(tx_rx.msgTxRX);
                 portaSeriale.Write(tx_rx.msgRW, 0, tx_rx.msgRW.Length);
@@ -826,6 +845,7 @@ namespace NEXUS_NEW.Interfacce
         {
             if (!MqttEnabled)
             {
+                if (!SerialePronta()) return;
                 Counter = 0;
                 MsgTX = true;
                 timer1.Enabled = true;
@@ -879,8 +899,9 @@ namespace NEXUS_NEW.Interfacce
                     timer2.Enabled = true;
                     // Timed mode only. The interval is minutes × 60000 plus seconds × 1000 in
                     // milliseconds: 2 min 30 s gives 120000 + 30000 = 150000. At the spinner
-                    // maxima, 180 min 59 s gives 10859000, which still fits an int.
-                    timer2.Interval = int.Parse((((tbxTmin.Value * 60 * 1000)) + (tbxTsec.Value * 1000)).ToString());
+                    // maxima, 180 min 59 s gives 10859000, which still fits an int. A time of 0 s
+                    // resets the shown state at the first tick, as a timer takes no interval of 0.
+                    timer2.Interval = Math.Max(1, int.Parse((((tbxTmin.Value * 60 * 1000)) + (tbxTsec.Value * 1000)).ToString()));
                     timer2.Start();
                 }
             }

@@ -673,6 +673,9 @@ namespace NEXUS_NEW.Interfacce
         }
         private void btnSalvaModifiche_Click(object sender, EventArgs e)
         {
+            // Without MqttEnabled at load nothing was read into the form and there is no client,
+            // so nothing is saved or sent.
+            if (mqtt == null) return;
             MessaggioBus msg_out = new MessaggioBus();
             msg_out.MSG = "CMD_DEVICE";
             // 22 is the number of fields ConfigToDataString writes.
@@ -1178,7 +1181,8 @@ namespace NEXUS_NEW.Interfacce
         {
             if (e.RowIndex > -1)
             {
-                listaPeriferiche[e.RowIndex].NomePeriferica = dgvListaPeriferiche.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
+                // A cleared cell holds no value and saves an empty name.
+                listaPeriferiche[e.RowIndex].NomePeriferica = Convert.ToString(dgvListaPeriferiche.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
                 // The edited name is written to the list entry first, then saved, so the grid and
                 // the database hold the same object.
                 impianto.db.AggiornaDispositivoTelecomando(listaPeriferiche[e.RowIndex]);

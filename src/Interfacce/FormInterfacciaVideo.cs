@@ -224,11 +224,11 @@ namespace NEXUS_NEW.Interfacce
                 }
                 else 
                 {
-                    // Index 4 makes the combo box write its preset into tbxRtsp, so the stored
-                    // channel must be assigned after SelectedIndex or it would be overwritten.
                     cmbModelloCamera.SelectedIndex = 4;
-                    tbxRtsp.Text = dispositivo.Channel;
                 }
+                // Each index makes the combo box write its preset into tbxRtsp, so the stored
+                // channel must be assigned after SelectedIndex or it would be overwritten.
+                tbxRtsp.Text = dispositivo.Channel;
                 string strUrl = "rtsp://" + tbxUsername.Text + ":" + tbxPassword.Text + "@" + dispositivo.IpAddresss + ":554/" + dispositivo.Channel.TrimStart('/');
 
                 mqtt = new Client();
@@ -425,6 +425,9 @@ namespace NEXUS_NEW.Interfacce
                     // nothing is saved or sent.
                     dispositivo.IpAddresss = tbxIndirizzoIp.Text;
                     dispositivo.MacAddresss = tbxMacAddress.Text;
+                    dispositivo.Netmask = tbxNetmask.Text;
+                    dispositivo.Gateway = tbxGateway.Text;
+                    dispositivo.Dns = tbxDnsServer.Text;
                     dispositivo.Username = tbxUsername.Text;
                     dispositivo.Password = tbxPassword.Text;
                     IPAddress address;
