@@ -567,7 +567,7 @@ namespace NEXUS_NEW
 			// ResetFunction re-enables it, through UpdateStatusReset once the reboot command is
 			// sent.
 			btnReset.Enabled = false;
-			// An unreachable panel makes Connect throw on this thread; the error is shown and the button
+			// An unreachable panel, or a failed upload, throws on this thread; the error is shown and the button
 			// enabled again, as FormAttesa does for the same upload.
 			Thread thread = new Thread(() =>
 			{
@@ -602,6 +602,9 @@ namespace NEXUS_NEW
 					}
 					catch
 					{
+						// A failed upload ends the reset here, before chown, chmod and reboot act on a
+						// missing or partial file; btnReset_Click shows the error.
+						throw;
 					}
 				}
 				sftpClient.Disconnect();
