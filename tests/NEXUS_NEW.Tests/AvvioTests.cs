@@ -138,7 +138,9 @@ namespace NEXUS_NEW.Tests
                 // the cut upload is shown in red with the socket's error
                 DispositiviTests.Attendi(() => invii == 1 && esito.ForeColor == System.Drawing.Color.Red);
                 Moduli.Campo<Button>(f, "btnConnessionePrivata").PerformClick();
-                DispositiviTests.Attendi(() => f.DialogResult == DialogResult.OK);
+                try { DispositiviTests.Attendi(() => f.DialogResult == DialogResult.OK); }
+                // the upload leaves the program online; the other tests run offline
+                finally { AsynchronousClient.Online = false; }
             }
             lock (ricevuti) Assert.Equal(db, ricevuti.ToArray());
         }

@@ -45,6 +45,8 @@ namespace NEXUS_NEW.Tests
         public void StoricoEventiScaricaIlLogDellaCentraleDopoUnTrasferimentoInterrotto()
         {
             Impianto impianto = TestDb.NuovoImpianto(914);
+            // a run stopped in its first session leaves half a file
+            File.Delete(impianto.PathDbEventi);
             TestDb.NuoviEventi(impianto);
             impianto.db_evt.ExecuteNoQuery("insert into tbl_eventi (data_evento, ora_evento, minuti_evento, id_dispositivo) values ('05.03.2021', 10, 30, 1), ('06.03.2021', 11, 0, 1);");
             impianto.FreeDatabaseEventi();
